@@ -6,7 +6,6 @@ namespace ArceusCompanion.Droid {
 	/// <summary>
 	///  Fake class to enable type-safe accesses to resources in assemblies.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.2.0.155")]
 	public partial class Resource {
 		
 		public Resource() {

@@ -6,7 +6,6 @@ namespace ArceusCompanion.Droid {
     ///  Xamarin Android SDK. It should not be modified manually or copied. Instead, add a new class and call any of the
     ///  methods available on the Resource class.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.2.0.155")]
     public partial class Resource {
         
         public class Drawable {

@@ -8,7 +8,7 @@ namespace ArceusCompanion.Resources
     /// Central table of store product identifiers, the feature tokens they unlock and other
     /// app-wide settings. Everything is static, so any change here affects every caller.
     /// </summary>
-    static class Metadata
+    public static class Metadata
     {
         /// <summary>
         /// Every product identifier below is built from this prefix. Changing it changes every

@@ -1,0 +1,4 @@
+using Xunit;
+
+// Xamarin.Forms keeps its state in statics (Device, DependencyService, Application.Current).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
