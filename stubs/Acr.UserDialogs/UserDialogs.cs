@@ -1,0 +1,109 @@
+// Stand-in for Acr.UserDialogs: alerts and confirms are handed on to Xamarin.Forms'
+// Page.DisplayAlert of the page the user sees, so the device shows them and its answer comes
+// back to the caller; progress dialogs only keep their state (shown, percent, title).
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Acr.UserDialogs
+{
+    public interface IUserDialogs
+    {
+        void Alert(string message, string title, string okText);
+
+        Task AlertAsync(string message, string title, string okText);
+
+        void Confirm(ConfirmConfig config);
+
+        IProgressDialog Progress(ProgressDialogConfig config);
+    }
+
+    public interface IProgressDialog
+    {
+        string Title { get; set; }
+
+        int PercentComplete { get; set; }
+
+        bool IsShowing { get; }
+
+        void Show();
+
+        void Hide();
+    }
+
+    public class ConfirmConfig
+    {
+        public string Title { get; set; }
+
+        public string Message { get; set; }
+
+        public string OkText { get; set; }
+
+        public string CancelText { get; set; }
+
+        /// <summary>Gets the answer: true for OkText, false for CancelText.</summary>
+        public Action<bool> OnAction { get; set; }
+    }
+
+    public class ProgressDialogConfig
+    {
+        public string Title { get; set; }
+
+        public bool IsDeterministic { get; set; }
+
+        public bool AutoShow { get; set; }
+    }
+
+    /// <summary>
+    /// The dialogs the app resolves as IUserDialogs. Calls may come from any thread: each dialog
+    /// is raised on the main thread, on the top modal page, else on Application.MainPage.
+    /// </summary>
+    public class FormsUserDialogs : IUserDialogs
+    {
+        private static Page CurrentPage
+        {
+            get
+            {
+                var mainPage = Application.Current.MainPage;
+                return mainPage.Navigation.ModalStack.LastOrDefault() ?? mainPage;
+            }
+        }
+
+        public void Alert(string message, string title, string okText) =>
+            Device.BeginInvokeOnMainThread(() => CurrentPage.DisplayAlert(title, message, okText));
+
+        public Task AlertAsync(string message, string title, string okText) =>
+            Device.InvokeOnMainThreadAsync(() => CurrentPage.DisplayAlert(title, message, okText));
+
+        public void Confirm(ConfirmConfig config) =>
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                var result = await CurrentPage.DisplayAlert(config.Title, config.Message, config.OkText, config.CancelText);
+                config.OnAction?.Invoke(result);
+            });
+
+        public IProgressDialog Progress(ProgressDialogConfig config)
+        {
+            var dialog = new ProgressDialog { Title = config.Title };
+            if (config.AutoShow)
+            {
+                dialog.Show();
+            }
+            return dialog;
+        }
+
+        private sealed class ProgressDialog : IProgressDialog
+        {
+            public string Title { get; set; }
+
+            public int PercentComplete { get; set; }
+
+            public bool IsShowing { get; private set; }
+
+            public void Show() => IsShowing = true;
+
+            public void Hide() => IsShowing = false;
+        }
+    }
+}
