@@ -10,6 +10,9 @@ namespace MvvmCross.Navigation
         Task Navigate<TViewModel>() where TViewModel : IMvxViewModel;
 
         /// <summary>Completes once the view model's page is shown.</summary>
+        Task Navigate(System.Type viewModelType);
+
+        /// <summary>Completes once the view model's page is shown.</summary>
         Task Navigate<TViewModel, TParameter>(TParameter param) where TViewModel : IMvxViewModel<TParameter>;
 
         /// <summary>

@@ -22,6 +22,9 @@ namespace MvvmCross.Navigation
         public Task Navigate<TViewModel>() where TViewModel : IMvxViewModel
             => Navigate(typeof(TViewModel), _ => { });
 
+        public Task Navigate(Type viewModelType)
+            => Navigate(viewModelType, _ => { });
+
         public Task Navigate<TViewModel, TParameter>(TParameter param) where TViewModel : IMvxViewModel<TParameter>
             => Navigate(typeof(TViewModel), viewModel => ((TViewModel)viewModel).Prepare(param));
 

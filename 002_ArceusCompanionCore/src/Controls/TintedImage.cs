@@ -1,0 +1,20 @@
+using FFImageLoading.Forms;
+using Xamarin.Forms;
+
+namespace ArceusCompanion.Core.Controls
+{
+    /// <summary>
+    /// An image drawn in one colour, the Foreground.
+    /// </summary>
+    public class TintedImage : CachedImage
+    {
+        public static readonly BindableProperty ForegroundProperty = BindableProperty.Create(
+            nameof(Foreground), typeof(Color), typeof(TintedImage), Color.Default);
+
+        public Color Foreground
+        {
+            get => (Color)GetValue(ForegroundProperty);
+            set => SetValue(ForegroundProperty, value);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace ArceusCompanion.Core.DependencyServices
+{
+    /// <summary>
+    /// What the app needs from the phone it runs on.
+    /// </summary>
+    public interface ICoreService
+    {
+        /// <summary>
+        /// The id of this installation, the same on every start.
+        /// </summary>
+        string GetIdentifier();
+
+        /// <summary>
+        /// The full path of a file in the app's own storage.
+        /// </summary>
+        string GetStorageFilePath(string fileName);
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using MvvmCross.Commands;
+using MvvmCross.Navigation;
+using MvvmCross.ViewModels;
+
+namespace ArceusCompanion.Core.ViewModels
+{
+    /// <summary>
+    /// The root of the app: the side menu, whose first entry is shown when the root appears.
+    /// </summary>
+    public class RootViewModel : MvxViewModel
+    {
+        private readonly IMvxNavigationService _navigationService;
+
+        private bool _firstEntryShown;
+
+        public RootViewModel(IMvxNavigationService navigationService)
+        {
+            _navigationService = navigationService;
+            ShowEntryCommand = new MvxAsyncCommand<MenuEntry>(entry => _navigationService.Navigate(entry.ViewModelType));
+        }
+
+        public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
+        {
+        };
+
+        public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
+
+        public override void ViewAppearing()
+        {
+            base.ViewAppearing();
+
+            if (!_firstEntryShown && MenuEntries.Count > 0)
+            {
+                _firstEntryShown = true;
+                ShowEntryCommand.Execute(MenuEntries[0]);
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in for the app's backend: an ASP.NET Core minimal API on this machine. It keeps the
+// registered device ids and counts the referrals that come through each device's share link.
+// State lives in memory for as long as the process runs.
+using System.Collections.Concurrent;
+
+namespace Server
+{
+    public static class Backend
+    {
+        /// <summary>
+        /// Builds the backend on the given addresses (e.g. http://127.0.0.1:5080); port 0 picks a free one.
+        /// </summary>
+        public static WebApplication Create(params string[] args)
+        {
+            var builder = WebApplication.CreateSlimBuilder(args);
+            builder.Logging.ClearProviders();
+            var app = builder.Build();
+
+            var devices = new ConcurrentDictionary<string, bool>();
+            var referrals = new ConcurrentDictionary<string, int>();
+
+            // Registers a device id: true the first time, false when it is already held.
+            app.MapPost("/api/devices/{id}", (string id) => devices.TryAdd(id, true) ? "true" : "false");
+
+            // How many referrals the device's share link brought.
+            app.MapGet("/api/affiliates/{id}", (string id) => referrals.TryGetValue(id, out var count) ? count.ToString() : "0");
+
+            // The share link (Metadata.ShareAppUrlTemplate's path): each visit counts one referral.
+            app.MapGet("/apps/arceus-companion/", (string id) =>
+            {
+                if (string.IsNullOrEmpty(id))
+                    return Results.BadRequest();
+                referrals.AddOrUpdate(id, 1, (_, count) => count + 1);
+                return Results.Content("<html><body>Thanks for sharing the app.</body></html>", "text/html");
+            });
+
+            return app;
+        }
+    }
+}
