@@ -1,0 +1,8 @@
+using ArceusCompanion.Core.Model.Data;
+
+namespace ArceusCompanion.Core.Repositories
+{
+    public interface ISpeedrunCategoryDatabaseRepository : IDatabaseRepository<SpeedrunCategory>
+    {
+    }
+}
