@@ -1,4 +1,6 @@
+using ArceusCompanion.Core.Model.Data;
 using ArceusCompanion.Core.Model.Settings;
+using ArceusCompanion.Core.Repositories;
 using ArceusCompanion.Core.Services;
 using ArceusCompanion.Core.ViewModels;
 using MvvmCross;
@@ -18,6 +20,20 @@ namespace ArceusCompanion.Core
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IThemeService, ThemeService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IInAppPurchaseService, InAppPurchaseService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IInAppBillingVerifyPurchaseEx, InAppBillingVerifyPurchase>();
+
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IPokemonEntryDatabaseRepository, PokemonEntryDatabaseRepository>();
+            // PokedexViewModel asks for the generic interface; the entries need their types and maps.
+            Mvx.IoCProvider.RegisterSingleton<IDatabaseRepository<PokemonEntry>>(() => Mvx.IoCProvider.Resolve<IPokemonEntryDatabaseRepository>());
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IRegionFilterDatabaseRepository, RegionFilterDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IMapDatabaseRepository, MapDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IMapEntryDatabaseRepository, MapEntryDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IModeDatabaseRepository, ModeDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IItemDatabaseRepository, ItemDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IOnlineResourcesDatabaseRepository, OnlineResourcesDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IEnemyDatabaseRepository, EnemyDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISpeedrunCategoryDatabaseRepository, SpeedrunCategoryDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISpeedrunStepDatabaseRepository, SpeedrunStepDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IUserMarkerDatabaseRepository, UserMarkerDatabaseRepository>();
 
             RegisterAppStart<RootViewModel>();
         }
