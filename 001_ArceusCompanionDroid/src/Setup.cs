@@ -5,6 +5,7 @@ using ArceusCompanion.Core.DependencyServices;
 using ArceusCompanion.Core.Services;
 using ArceusCompanion.Droid.Services;
 using Billing;
+using HeadlessDevice;
 using MvvmCross.Forms.Presenters;
 using MvvmCross.IoC;
 using MvvmCross.Navigation;
@@ -42,6 +43,7 @@ namespace ArceusCompanion.Droid
             ioc.RegisterSingleton<IUserDialogs>(new FormsUserDialogs());
             ioc.RegisterSingleton(new AppStore());
             ioc.RegisterSingleton<IHttpClientService>(new HttpClientService(_serverAddress));
+            ioc.RegisterSingleton<IDeviceInfoService>(new DeviceInfoService(Phone.Current.Display));
 
             new App().Initialize();
         }

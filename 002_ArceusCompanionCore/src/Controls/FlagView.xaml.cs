@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 namespace ArceusCompanion.Core.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Controls\\FlagView.xaml")]
     public partial class FlagView : ContentView
     {
         /// <summary>

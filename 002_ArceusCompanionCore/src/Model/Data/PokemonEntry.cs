@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using ArceusCompanion.Core.Extensions;
+using ArceusCompanion.Core.Helpers;
 using SQLite;
 
 namespace ArceusCompanion.Core.Model.Data
@@ -53,6 +54,10 @@ namespace ArceusCompanion.Core.Model.Data
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public bool DoesMatch(string filter) => Name.MatchesFilter(filter) || Number.ToString() == filter;
+        /// <summary>
+        /// A quick filter of FlagHelper (e.g. "#captured") matches by the flag, any other text by
+        /// name or number.
+        /// </summary>
+        public bool DoesMatch(string filter) => Flag.MatchesQuickFilter(filter) ?? (Name.MatchesFilter(filter) || Number.ToString() == filter);
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using ArceusCompanion.Core.Helpers;
-using ArceusCompanion.Core.Localization;
 using ArceusCompanion.Core.Model.Data;
 using ArceusCompanion.Core.Model.Settings;
 using ArceusCompanion.Core.Repositories;
