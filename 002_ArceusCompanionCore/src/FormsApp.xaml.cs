@@ -432,6 +432,7 @@ namespace ArceusCompanion.Core
 
                 appSettings.IsAboUnlock = false;
             }
+            appSettings.PurchasedUnlocks = unlocks;
         }
     }
 }

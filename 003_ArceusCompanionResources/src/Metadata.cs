@@ -354,6 +354,11 @@ namespace ArceusCompanion.Resources
         }
 
         /// <summary>
+        /// The store's page where the user manages (and cancels) subscriptions.
+        /// </summary>
+        public const string MANAGE_SUBSCRIPTIONS_URL = "https://store.example/account/subscriptions";
+
+        /// <summary>
         /// Each call returns a new array of these three strings, in this order.
         /// </summary>
         public static string[] InAppPurchaseVerify

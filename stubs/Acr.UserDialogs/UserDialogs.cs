@@ -1,8 +1,10 @@
-// Stand-in for Acr.UserDialogs: alerts and confirms are handed on to Xamarin.Forms'
-// Page.DisplayAlert of the page the user sees, so the device shows them and its answer comes
-// back to the caller; progress dialogs only keep their state (shown, percent, title).
+// Stand-in for Acr.UserDialogs: alerts, confirms and action sheets are handed on to Xamarin.Forms'
+// Page.DisplayAlert / DisplayActionSheet of the page the user sees, so the device shows them and
+// its answer comes back to the caller; progress dialogs only keep their state (shown, percent,
+// title).
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
@@ -15,6 +17,9 @@ namespace Acr.UserDialogs
         Task AlertAsync(string message, string title, string okText);
 
         void Confirm(ConfirmConfig config);
+
+        /// <summary>Gets the button chosen: one of buttons, cancel or destructive.</summary>
+        Task<string> ActionSheetAsync(string title, string cancel, string destructive, CancellationToken? cancelToken = null, params string[] buttons);
 
         IProgressDialog Progress(ProgressDialogConfig config);
     }
@@ -82,6 +87,9 @@ namespace Acr.UserDialogs
                 var result = await CurrentPage.DisplayAlert(config.Title, config.Message, config.OkText, config.CancelText);
                 config.OnAction?.Invoke(result);
             });
+
+        public Task<string> ActionSheetAsync(string title, string cancel, string destructive, CancellationToken? cancelToken = null, params string[] buttons) =>
+            Device.InvokeOnMainThreadAsync(() => CurrentPage.DisplayActionSheet(title, cancel, destructive, buttons));
 
         public IProgressDialog Progress(ProgressDialogConfig config)
         {

@@ -4,6 +4,7 @@ using MvvmCross;
 using MvvmCross.Forms.Presenters.Attributes;
 using ArceusCompanion.Core.ViewModels;
 using MvvmCross.Forms.Views;
+using Xamarin.Forms.Xaml;
 
 namespace ArceusCompanion.Core.Pages
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ArceusCompanion.Core.Resources;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
@@ -22,6 +23,9 @@ namespace ArceusCompanion.Core.ViewModels
 
         public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
         {
+            new MenuEntry(AppResources.InAppPurchasingPage_Title, "InAppPurchasing.png", typeof(InAppPurchasingViewModel)),
+            new MenuEntry(AppResources.InAppPurchasingPage_Label_Subscriptions, "Tab_Subscription.png", typeof(InAppPurchasingRootViewModel)),
+            new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }

@@ -24,4 +24,24 @@ namespace MvvmCross.Commands
 
         public async void Execute(object parameter) => await _execute((T)parameter);
     }
+
+    public class MvxAsyncCommand : ICommand
+    {
+        private readonly Func<Task> _execute;
+
+        public MvxAsyncCommand(Func<Task> execute)
+        {
+            _execute = execute;
+        }
+
+        public event EventHandler CanExecuteChanged
+        {
+            add { }
+            remove { }
+        }
+
+        public bool CanExecute(object parameter) => true;
+
+        public async void Execute(object parameter) => await _execute();
+    }
 }
