@@ -379,7 +379,8 @@ namespace HeadlessDevice
         private static Node Tappable(Node node) => Ancestors(node).FirstOrDefault(a => a.Tap != null);
 
         // The node itself if it is of the kind wanted; for a label, the first such node beside it,
-        // in its layout or the one around that (the label names the switch next to it).
+        // in its layout or the one around that (the label names the switch next to it), the first
+        // one after the label before one above it.
         private static Node Near(List<Node> nodes, Node node, Func<Node, bool> kind)
         {
             if (kind(node) || !(node.Element is Label))
@@ -389,7 +390,8 @@ namespace HeadlessDevice
 
             foreach (var around in Ancestors(node.Parent).Take(2))
             {
-                var found = nodes.FirstOrDefault(n => kind(n) && n.IsWithin(around));
+                var found = nodes.Skip(nodes.IndexOf(node)).FirstOrDefault(n => kind(n) && n.IsWithin(around))
+                    ?? nodes.FirstOrDefault(n => kind(n) && n.IsWithin(around));
                 if (found != null)
                 {
                     return found;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ArceusCompanion.Core.Resources;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
@@ -22,6 +23,8 @@ namespace ArceusCompanion.Core.ViewModels
 
         public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
         {
+            new MenuEntry(AppResources.TypeWeaknessPage_Title, "Effective.png", typeof(TypeWeaknessViewModel)),
+            new MenuEntry(AppResources.StatisticPage_Title, "Statistics.png", typeof(StatisticViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
