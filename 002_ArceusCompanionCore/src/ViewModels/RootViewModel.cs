@@ -26,6 +26,8 @@ namespace ArceusCompanion.Core.ViewModels
             new MenuEntry(AppResources.InAppPurchasingPage_Title, "InAppPurchasing.png", typeof(InAppPurchasingViewModel)),
             new MenuEntry(AppResources.InAppPurchasingPage_Label_Subscriptions, "Tab_Subscription.png", typeof(InAppPurchasingRootViewModel)),
             new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
+            new MenuEntry(AppResources.TypeWeaknessPage_Title, "Effective.png", typeof(TypeWeaknessViewModel)),
+            new MenuEntry(AppResources.StatisticPage_Title, "Statistics.png", typeof(StatisticViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
