@@ -30,5 +30,15 @@ namespace ArceusCompanion.Droid
         {
             return Path.Combine(_dataDirectory, fileName);
         }
+
+        /// <summary>
+        /// Whether the screen is kept on, as the window's keep-screen-on flag holds it.
+        /// </summary>
+        public bool SleepmodeDisabled { get; private set; }
+
+        public void DisableSleepmode(bool disable)
+        {
+            SleepmodeDisabled = disable;
+        }
     }
 }

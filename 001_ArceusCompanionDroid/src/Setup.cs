@@ -32,7 +32,8 @@ namespace ArceusCompanion.Droid
         public void Initialize()
         {
             var ioc = MvxIoCProvider.Initialize();
-            ioc.RegisterSingleton<IMvxMessenger>(new MvxMessengerHub());
+            var messenger = new MvxMessengerHub();
+            ioc.RegisterSingleton<IMvxMessenger>(messenger);
             ioc.RegisterSingleton<IMvxNavigationService>(new MvxNavigationService(new MvxFormsPagePresenter()));
 
             var coreService = new CoreService(_dataDirectory);
@@ -44,6 +45,7 @@ namespace ArceusCompanion.Droid
             ioc.RegisterSingleton(new AppStore());
             ioc.RegisterSingleton<IHttpClientService>(new HttpClientService(_serverAddress));
             ioc.RegisterSingleton<IDeviceInfoService>(new DeviceInfoService(Phone.Current.Display));
+            ioc.RegisterSingleton<IFileDownloadService>(new FileDownloadService(_serverAddress, messenger));
 
             new App().Initialize();
         }

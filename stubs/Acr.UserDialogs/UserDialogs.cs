@@ -1,9 +1,11 @@
 // Stand-in for Acr.UserDialogs: alerts and confirms are handed on to Xamarin.Forms'
 // Page.DisplayAlert of the page the user sees, so the device shows them and its answer comes
-// back to the caller; progress dialogs only keep their state (shown, percent, title).
+// back to the caller; progress dialogs keep their state (shown, percent, title) and the phone
+// tells what a shown one shows.
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using HeadlessDevice;
 using Xamarin.Forms;
 
 namespace Acr.UserDialogs
@@ -95,15 +97,35 @@ namespace Acr.UserDialogs
 
         private sealed class ProgressDialog : IProgressDialog
         {
+            private int _percentComplete;
+
             public string Title { get; set; }
 
-            public int PercentComplete { get; set; }
+            public int PercentComplete
+            {
+                get => _percentComplete;
+                set
+                {
+                    _percentComplete = value;
+                    if (IsShowing)
+                        Phone.Current.ShowProgress(Title, value);
+                }
+            }
 
             public bool IsShowing { get; private set; }
 
-            public void Show() => IsShowing = true;
+            public void Show()
+            {
+                IsShowing = true;
+                Phone.Current.ShowProgress(Title, PercentComplete);
+            }
 
-            public void Hide() => IsShowing = false;
+            public void Hide()
+            {
+                if (IsShowing)
+                    Phone.Current.ShowProgress(Title, null);
+                IsShowing = false;
+            }
         }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for what the phone shows and hands on outside the app's pages: alerts, action sheets,
 // prompts and the system file picker (they wait for the user's answer), the share sheet, the
 // browser and other apps opened by address, the apps installed beside this one, and push
-// messages arriving.
+// messages arriving; the app's progress dialogs are told among the notices.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -120,6 +120,12 @@ namespace HeadlessDevice
             }
 
             Notice($"opened: {address}");
+        }
+
+        /// <summary>A progress dialog shows its title and percentage; a null percentage hides it.</summary>
+        public void ShowProgress(string title, int? percent)
+        {
+            Notice(percent == null ? $"progress hidden: {title}" : $"progress ({title}): {percent}%");
         }
 
         /// <summary>A push message arrives and is handed to the app's receiver.</summary>

@@ -1,7 +1,10 @@
 // Stand-in for the app's backend: an ASP.NET Core minimal API on this machine. It keeps the
 // registered device ids and counts the referrals that come through each device's share link.
-// State lives in memory for as long as the process runs.
+// State lives in memory for as long as the process runs. It also serves the offline map files:
+// for each download tag of the app's shipped map database, blank files named as its rows name them.
 using System.Collections.Concurrent;
+using System.IO.Compression;
+using SQLite;
 
 namespace Server
 {
@@ -34,7 +37,44 @@ namespace Server
                 return Results.Content("<html><body>Thanks for sharing the app.</body></html>", "text/html");
             });
 
+            // The map files of a download tag (Metadata.DownloadUrls' {0}) as one zip archive.
+            var mapFiles = ReadMapFiles();
+            app.MapGet("/{tag}", (string tag) =>
+            {
+                if (!mapFiles.Contains(tag))
+                    return Results.NotFound();
+                var archive = new MemoryStream();
+                using (var zip = new ZipArchive(archive, ZipArchiveMode.Create, true))
+                {
+                    foreach (var file in mapFiles[tag])
+                        zip.CreateEntry(file);
+                }
+                return Results.File(archive.ToArray(), "application/zip", tag + ".zip");
+            });
+
             return app;
+        }
+
+        /// <summary>
+        /// Map.File by Map.Tag, from the script the app builds its map database from.
+        /// </summary>
+        private static ILookup<string, string> ReadMapFiles()
+        {
+            string script;
+            using (var reader = new StreamReader(typeof(Backend).Assembly.GetManifestResourceStream("Map.sql")))
+                script = reader.ReadToEnd();
+            using (var database = new SQLiteConnection(":memory:"))
+            {
+                SQLitePCL.raw.sqlite3_exec(database.Handle, script, out _);
+                return database.Query<MapRow>("SELECT Tag, File FROM Map").ToLookup(m => m.Tag, m => m.File);
+            }
+        }
+
+        private class MapRow
+        {
+            public string Tag { get; set; }
+
+            public string File { get; set; }
         }
     }
 }

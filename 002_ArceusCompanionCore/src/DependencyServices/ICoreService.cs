@@ -14,5 +14,10 @@ namespace ArceusCompanion.Core.DependencyServices
         /// The full path of a file in the app's own storage.
         /// </summary>
         string GetStorageFilePath(string fileName);
+
+        /// <summary>
+        /// True keeps the screen on; false lets the phone sleep again.
+        /// </summary>
+        void DisableSleepmode(bool disable);
     }
 }

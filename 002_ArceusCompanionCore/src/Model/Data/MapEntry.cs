@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ArceusCompanion.Core.Extensions;
@@ -67,6 +68,14 @@ namespace ArceusCompanion.Core.Model.Data
 
         public byte[] Image { get; set; }
 
+        /// <summary>
+        /// The entry's key in the user's progress (IAppSettings.Progress): map, level, kind and
+        /// position, e.g. "obsidian-fieldlands/0/bidoof/412/655". Unlike ID it does not depend on
+        /// the order of the rows in the shipped data.
+        /// </summary>
+        [Ignore]
+        public string Key => string.Format(CultureInfo.InvariantCulture, "{0}/{1}/{2}/{3}/{4}", Map, Level, Type, X, Y);
+
         [Ignore]
         public string Name => NameKey.Translate();
 
@@ -75,6 +84,12 @@ namespace ArceusCompanion.Core.Model.Data
 
         [Ignore]
         public string Region => RegionKey.Translate();
+
+        /// <summary>
+        /// The name with the region, which tells apart entries of the same name in a search.
+        /// </summary>
+        [Ignore]
+        public string DisplayName => Region == null ? Name : $"{Name} ({Region})";
 
         /// <summary>
         /// The requestor, reward, requirement and availability, each as a bold label and its text,
