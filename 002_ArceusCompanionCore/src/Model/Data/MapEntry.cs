@@ -86,6 +86,12 @@ namespace ArceusCompanion.Core.Model.Data
         public string Region => RegionKey.Translate();
 
         /// <summary>
+        /// The name with the region, which tells apart entries of the same name in a search.
+        /// </summary>
+        [Ignore]
+        public string DisplayName => Region == null ? Name : $"{Name} ({Region})";
+
+        /// <summary>
         /// The requestor, reward, requirement and availability, each as a bold label and its text,
         /// one per line (HTML); null when the entry has none of them.
         /// </summary>
