@@ -152,6 +152,8 @@ namespace HeadlessDevice
 
                     try
                     {
+                        // Timers that came due while the user was idle fire before the command.
+                        RunPending();
                         if (!Run(line))
                         {
                             break;
