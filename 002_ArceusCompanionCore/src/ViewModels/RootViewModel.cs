@@ -24,6 +24,9 @@ namespace ArceusCompanion.Core.ViewModels
         public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
         {
             new MenuEntry(AppResources.SpeedrunPage_Title, "Speedrun.png", typeof(SpeedrunViewModel)),
+            new MenuEntry(AppResources.InAppPurchasingPage_Title, "InAppPurchasing.png", typeof(InAppPurchasingViewModel)),
+            new MenuEntry(AppResources.InAppPurchasingPage_Label_Subscriptions, "Tab_Subscription.png", typeof(InAppPurchasingRootViewModel)),
+            new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
