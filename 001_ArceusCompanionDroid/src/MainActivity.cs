@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using ArceusCompanion.Core;
+using ArceusCompanion.Core.Repositories;
+using ArceusCompanion.Droid.Services;
 using HeadlessDevice;
 using MvvmCross;
 using MvvmCross.ViewModels;
@@ -52,6 +54,7 @@ namespace ArceusCompanion.Droid
         public static FormsApp Start(Phone phone, string dataDirectory, Uri serverAddress)
         {
             new Setup(dataDirectory, serverAddress).Initialize();
+            new PushMessageReceiver(Mvx.IoCProvider.Resolve<IPushDataFileRepository>()).Listen(phone);
             var formsApp = new FormsApp();
             phone.Wait(Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync());
             phone.Start(formsApp);

@@ -34,6 +34,7 @@ namespace ArceusCompanion.Core
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISpeedrunCategoryDatabaseRepository, SpeedrunCategoryDatabaseRepository>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISpeedrunStepDatabaseRepository, SpeedrunStepDatabaseRepository>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IUserMarkerDatabaseRepository, UserMarkerDatabaseRepository>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IPushDataFileRepository, PushDataFileRepository>();
 
             RegisterAppStart<RootViewModel>();
         }

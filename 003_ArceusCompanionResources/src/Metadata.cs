@@ -353,6 +353,34 @@ namespace ArceusCompanion.Resources
             get { return "https://www.vendor.example/apps/arceus-companion/?id={0}"; }
         }
 
+        public static string MoreFromDeveloperUrl
+        {
+            get { return "https://store.example/developer/vendor"; }
+        }
+
+        public static string FaqUrl
+        {
+            get { return "https://www.vendor.example/apps/arceus-companion/faq/"; }
+        }
+
+        public static string SupportMailAddress
+        {
+            get { return "support@vendor.example"; }
+        }
+
+        /// <summary>
+        /// The {0} placeholder takes the URL-encoded message to start the chat with.
+        /// </summary>
+        public static string WhatsAppSupportUrlTemplate
+        {
+            get { return "https://chat.example/send?phone=0000000000&text={0}"; }
+        }
+
+        public static string BugreportUrl
+        {
+            get { return "https://www.vendor.example/apps/arceus-companion/bugreport/"; }
+        }
+
         /// <summary>
         /// Each call returns a new array of these three strings, in this order.
         /// </summary>

@@ -1,11 +1,13 @@
 // Stand-in for the phone's screen: what the renderers would draw, printed as indented text. The
 // page title (or its title view), then each visible element with its text or value; list rows
-// as the ListView realises them; a FlyoutPage's menu on one line before its Detail; a TabbedPage's
+// as the ListView realises them, a CollectionView's items as built from its ItemTemplate and a
+// swipe's items after its content; a FlyoutPage's menu on one line before its Detail; a TabbedPage's
 // tabs; only the top modal page; a waiting dialog last. The same walk finds the elements the
 // commands name.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -14,6 +16,8 @@ namespace HeadlessDevice
 {
     public sealed partial class Phone
     {
+        private readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> _realised = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
+
         /// <summary>The current screen as indented text.</summary>
         public string Screen()
         {
@@ -159,7 +163,16 @@ namespace HeadlessDevice
                     AddSections(nodes, table, node, depth, inline);
                     break;
                 case ItemsView items:
-                    node.Line = $"({items.GetType().Name}: {items.ItemsSource?.Cast<object>().Count() ?? 0} items, not shown)";
+                    AddItems(nodes, items, node, depth, inline);
+                    break;
+                case SwipeView swipe:
+                    // What a swipe reveals follows the content, as if swiped open.
+                    var swipeItems = new[] { swipe.LeftItems, swipe.RightItems, swipe.TopItems, swipe.BottomItems }.Where(i => i != null).SelectMany(i => i);
+                    foreach (var child in new object[] { swipe.Content }.Concat(swipeItems).OfType<Element>())
+                    {
+                        Walk(nodes, child, node, depth, inline);
+                    }
+
                     break;
                 default:
                     var childDepth = node.Line != null ? depth + 1 : depth;
@@ -207,6 +220,43 @@ namespace HeadlessDevice
             if (controller.FooterElement != null)
             {
                 Walk(nodes, controller.FooterElement, parent, depth, inline);
+            }
+        }
+
+        // As the renderer does: an item's view is built from the ItemTemplate (or its selector) once
+        // and kept while the item is in ItemsSource. A row answers to its texts; a tap on it
+        // selects the item unless SelectionMode is None.
+        private void AddItems(List<Node> nodes, ItemsView items, Node parent, int depth, bool inline)
+        {
+            var realised = _realised.GetOrCreateValue(items);
+            var source = items.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
+            foreach (var gone in realised.Keys.Except(source).ToList())
+            {
+                items.RemoveLogicalChild(realised[gone]);
+                realised.Remove(gone);
+            }
+
+            foreach (var item in source)
+            {
+                if (!realised.TryGetValue(item, out var view))
+                {
+                    var template = items.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, items) : items.ItemTemplate;
+                    view = template?.CreateContent() as View ?? new Label { Text = item.ToString() };
+                    view.BindingContext = item;
+                    items.AddLogicalChild(view);
+                    realised[item] = view;
+                }
+
+                var row = Add(nodes, view, parent, depth, inline);
+                if (items is SelectableItemsView selectable && selectable.SelectionMode != SelectionMode.None)
+                {
+                    row.Tap = () => selectable.SelectedItem = item;
+                }
+
+                var start = nodes.Count;
+                Walk(nodes, view, row, depth + 1, true);
+                row.Keys.AddRange(nodes.Skip(start).SelectMany(n => n.Keys));
+                row.Line = inline ? null : "- " + Joined(nodes, start);
             }
         }
 
@@ -335,6 +385,9 @@ namespace HeadlessDevice
                     break;
                 case ActivityIndicator spinner:
                     line = spinner.IsRunning ? "(spinner)" : null;
+                    break;
+                case SwipeItemView swipeItem:
+                    node.Tap = swipeItem.OnInvoked;
                     break;
             }
 

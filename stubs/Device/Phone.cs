@@ -57,6 +57,9 @@ namespace HeadlessDevice
         /// <summary>The app's name as the launcher shows it (AppInfo.Name).</summary>
         public string AppName { get; set; } = Assembly.GetEntryAssembly()?.GetName().Name;
 
+        /// <summary>The app's version as the launcher shows it (AppInfo.VersionString).</summary>
+        public string AppVersion { get; set; } = Assembly.GetEntryAssembly()?.GetName().Version?.ToString(3);
+
         /// <summary>
         /// Makes a new phone current: registers it with Xamarin.Forms as the platform, makes the
         /// calling thread its main thread and lets go of the previous phone.

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using ArceusCompanion.Core.Model.Data;
+
 namespace ArceusCompanion.Core.DependencyServices
 {
     /// <summary>
@@ -14,5 +17,10 @@ namespace ArceusCompanion.Core.DependencyServices
         /// The full path of a file in the app's own storage.
         /// </summary>
         string GetStorageFilePath(string fileName);
+
+        /// <summary>
+        /// The libraries the app is built with.
+        /// </summary>
+        IEnumerable<UsedLibrary> GetUsedLibraries();
     }
 }

@@ -45,7 +45,12 @@ namespace ArceusCompanion.Core.ViewModels
             }
         }
 
-        public PushData[] Data { get; private set; }
+        private PushData[] _data;
+        public PushData[] Data
+        {
+            get => _data;
+            private set => SetProperty(ref _data, value);
+        }
 
         public MvxCommand SearchCommand { get; }
         public MvxCommand<PushData> NavigateToCommand { get; }
@@ -151,7 +156,7 @@ namespace ArceusCompanion.Core.ViewModels
         {
             var data = _pushDataRepository.GetAll();
 
-            // Data is replaced by a new array without a property change being raised here.
+            // Data is replaced by a new array, which the list shows through the property change.
             Data = data
                 .Where(d => d.DoesMatch(Filter))
                 .OrderByDescending(d => d.Sticky) // First show sticky messages

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ArceusCompanion.Core.Resources;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
@@ -22,6 +23,10 @@ namespace ArceusCompanion.Core.ViewModels
 
         public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
         {
+            new MenuEntry(AppResources.OnlineResourcesPage_Title, "Guide.png", typeof(OnlineResourcesViewModel)),
+            new MenuEntry(AppResources.PushMessageHistoryPage_Title, "Push.png", typeof(PushMessageHistoryViewModel)),
+            new MenuEntry(AppResources.HelpPage_Title, "Help.png", typeof(HelpViewModel)),
+            new MenuEntry(AppResources.InformationPage_Title, "Info.png", typeof(InformationViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }

@@ -47,6 +47,7 @@ namespace ArceusCompanion.Core.Model.Settings
         public bool AllowAnalyticsTracking { get => Get(false); set => Set(value); }
         public bool AllowCrashesTracking { get => Get(false); set => Set(value); }
         public bool AllowPushMessages { get => Get(false); set => Set(value); }
+        public bool UploadExtendedReport { get => Get(false); set => Set(value); }
 
         private T Get<T>(T defaultValue, [CallerMemberName] string key = null)
         {

@@ -31,5 +31,6 @@ namespace ArceusCompanion.Core.Model.Settings
         bool AllowAnalyticsTracking { get; set; }
         bool AllowCrashesTracking { get; set; }
         bool AllowPushMessages { get; set; }
+        bool UploadExtendedReport { get; set; }
     }
 }

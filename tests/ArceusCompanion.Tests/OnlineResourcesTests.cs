@@ -1,0 +1,23 @@
+using System.Linq;
+using ArceusCompanion.Core;
+using ArceusCompanion.Core.Resources;
+using ArceusCompanion.Core.ViewModels;
+using Xunit;
+
+namespace ArceusCompanion.Tests
+{
+    public class OnlineResourcesTests
+    {
+        [Fact]
+        public void ResourcesInTheActiveLanguageComeFirstThenEnglishThenTheOthers()
+        {
+            var app = TestApp.Start();
+            app.Settings.SelectedLanguage = "de";
+            app.Phone.Tap(AppResources.OnlineResourcesPage_Title);
+
+            var resources = FormsApp.GetCurrentActiveViewModel<OnlineResourcesViewModel>().Data;
+            Assert.Equal(new[] { "Fundorte der Alphas", "Crafting recipes", "Request walkthroughs", "Guide des requêtes" }, resources.Select(r => r.Name));
+            Assert.Equal(new[] { true, false, false, false }, resources.Select(r => r.IsActiveLanguage));
+        }
+    }
+}
