@@ -23,6 +23,17 @@ namespace ArceusCompanion.Tests
         }
 
         [Fact]
+        public void InAppPurchasesButtonOpensThePurchasePage()
+        {
+            var app = TestApp.Start();
+            app.Phone.Tap(AppResources.InformationPage_Title);
+            FormsApp.GetCurrentActiveViewModel<InformationViewModel>().ShowInAppPurchasesCommand.Execute();
+            app.Phone.Settle();
+
+            Assert.NotNull(FormsApp.GetCurrentActiveViewModel<InAppPurchasingViewModel>());
+        }
+
+        [Fact]
         public void HelpTileOpensItsChannel()
         {
             var app = TestApp.Start();

@@ -71,7 +71,7 @@ namespace ArceusCompanion.Core.ViewModels
 
         private void OnShowInAppPurchasesCommandExecute()
         {
-            _ = _navigationService.Navigate("InAppPurchasingViewModel");
+            _ = _navigationService.Navigate<InAppPurchasingViewModel>();
         }
 
         /// <summary>

@@ -25,6 +25,9 @@ namespace ArceusCompanion.Core.ViewModels
         {
             new MenuEntry(AppResources.OnlineResourcesPage_Title, "Guide.png", typeof(OnlineResourcesViewModel)),
             new MenuEntry(AppResources.PushMessageHistoryPage_Title, "Push.png", typeof(PushMessageHistoryViewModel)),
+            new MenuEntry(AppResources.InAppPurchasingPage_Title, "InAppPurchasing.png", typeof(InAppPurchasingViewModel)),
+            new MenuEntry(AppResources.InAppPurchasingPage_Label_Subscriptions, "Tab_Subscription.png", typeof(InAppPurchasingRootViewModel)),
+            new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
             new MenuEntry(AppResources.HelpPage_Title, "Help.png", typeof(HelpViewModel)),
             new MenuEntry(AppResources.InformationPage_Title, "Info.png", typeof(InformationViewModel)),
         };
