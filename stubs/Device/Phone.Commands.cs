@@ -316,6 +316,15 @@ namespace HeadlessDevice
         private static Node TryFind(List<Node> nodes, string target, Func<Node, Node> resolve, out bool named)
         {
             named = false;
+            // "TEXT#N" names the N-th of several elements that answer to the same TEXT.
+            var index = 0;
+            var numbered = System.Text.RegularExpressions.Regex.Match(target, @"^(.+)#([1-9][0-9]*)$");
+            if (numbered.Success && !nodes.Any(n => n.Keys.Contains(target)))
+            {
+                target = numbered.Groups[1].Value;
+                index = int.Parse(numbered.Groups[2].Value) - 1;
+            }
+
             for (var level = 0; level <= 2; level++)
             {
                 var matched = nodes.Where(n => n.Keys.Any(k => Matches(k, target, level))).ToList();
@@ -326,7 +335,9 @@ namespace HeadlessDevice
 
                 named = true;
                 var resolved = matched.Select(n => (Named: n, Acting: resolve(n))).Where(p => p.Acting != null).ToList();
-                var chosen = resolved.FirstOrDefault(p => p.Acting == p.Named).Acting ?? resolved.FirstOrDefault().Acting;
+                var chosen = index > 0
+                    ? resolved.Select(p => p.Acting).Distinct().OrderBy(n => n.Menu != null).ElementAtOrDefault(index)
+                    : resolved.FirstOrDefault(p => p.Acting == p.Named).Acting ?? resolved.FirstOrDefault().Acting;
                 if (chosen != null)
                 {
                     if (chosen.Element is VisualElement visual && !visual.IsEnabled || chosen.Element is Cell cell && !cell.IsEnabled)

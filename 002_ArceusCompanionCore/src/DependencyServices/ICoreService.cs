@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using ArceusCompanion.Core.Model.Data;
+
 namespace ArceusCompanion.Core.DependencyServices
 {
     /// <summary>
@@ -19,5 +22,10 @@ namespace ArceusCompanion.Core.DependencyServices
         /// True keeps the screen on; false lets the phone sleep again.
         /// </summary>
         void DisableSleepmode(bool disable);
+
+        /// <summary>
+        /// The libraries the app is built with.
+        /// </summary>
+        IEnumerable<UsedLibrary> GetUsedLibraries();
     }
 }

@@ -23,13 +23,17 @@ namespace ArceusCompanion.Core.ViewModels
 
         public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
         {
-            new MenuEntry(AppResources.SpeedrunPage_Title, "Speedrun.png", typeof(SpeedrunViewModel)),
-            new MenuEntry(AppResources.InAppPurchasingPage_Title, "InAppPurchasing.png", typeof(InAppPurchasingViewModel)),
-            new MenuEntry(AppResources.InAppPurchasingPage_Label_Subscriptions, "Tab_Subscription.png", typeof(InAppPurchasingRootViewModel)),
-            new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
             new MenuEntry(AppResources.TypeWeaknessPage_Title, "Effective.png", typeof(TypeWeaknessViewModel)),
             new MenuEntry(AppResources.StatisticPage_Title, "Statistics.png", typeof(StatisticViewModel)),
             new MenuEntry(AppResources.MapSelectionPage_Title, "Map.png", typeof(MapSelectionViewModel)),
+            new MenuEntry(AppResources.SpeedrunPage_Title, "Speedrun.png", typeof(SpeedrunViewModel)),
+            new MenuEntry(AppResources.OnlineResourcesPage_Title, "Guide.png", typeof(OnlineResourcesViewModel)),
+            new MenuEntry(AppResources.PushMessageHistoryPage_Title, "Push.png", typeof(PushMessageHistoryViewModel)),
+            new MenuEntry(AppResources.InAppPurchasingPage_Title, "InAppPurchasing.png", typeof(InAppPurchasingViewModel)),
+            new MenuEntry(AppResources.InAppPurchasingPage_Label_Subscriptions, "Tab_Subscription.png", typeof(InAppPurchasingRootViewModel)),
+            new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
+            new MenuEntry(AppResources.HelpPage_Title, "Help.png", typeof(HelpViewModel)),
+            new MenuEntry(AppResources.InformationPage_Title, "Info.png", typeof(InformationViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
