@@ -309,8 +309,8 @@ namespace HeadlessDevice
         }
 
         // Finds the element named (exactly, then ignoring case, then as part of a name) and
-        // resolves it to the one that acts, preferring an element that acts itself. A disabled
-        // element cannot act.
+        // resolves it to the one that acts, preferring an element that acts itself and what the
+        // page shows over an entry of a closed menu. A disabled element cannot act.
         private static Node TryFind(List<Node> nodes, string target, Func<Node, Node> resolve, out bool named)
         {
             named = false;
@@ -323,7 +323,8 @@ namespace HeadlessDevice
                 }
 
                 named = true;
-                var resolved = matched.Select(n => (Named: n, Acting: resolve(n))).Where(p => p.Acting != null).ToList();
+                var resolved = matched.Select(n => (Named: n, Acting: resolve(n))).Where(p => p.Acting != null)
+                    .OrderBy(p => p.Named.Menu != null && !p.Named.Menu.IsPresented).ToList();
                 var chosen = resolved.FirstOrDefault(p => p.Acting == p.Named).Acting ?? resolved.FirstOrDefault().Acting;
                 if (chosen != null)
                 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ArceusCompanion.Core.Resources;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
@@ -22,6 +23,8 @@ namespace ArceusCompanion.Core.ViewModels
 
         public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
         {
+            new MenuEntry(AppResources.ItemsPage_Title, "Items.png", typeof(ItemsViewModel)),
+            new MenuEntry(AppResources.EnemyRootPage_Title, "Enemy.png", typeof(EnemyRootViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
