@@ -34,6 +34,8 @@ namespace ArceusCompanion.Core.ViewModels
             new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
             new MenuEntry(AppResources.HelpPage_Title, "Help.png", typeof(HelpViewModel)),
             new MenuEntry(AppResources.InformationPage_Title, "Info.png", typeof(InformationViewModel)),
+            new MenuEntry(AppResources.ItemsPage_Title, "Items.png", typeof(ItemsViewModel)),
+            new MenuEntry(AppResources.EnemyRootPage_Title, "Enemy.png", typeof(EnemyRootViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
