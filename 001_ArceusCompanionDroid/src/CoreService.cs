@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using ArceusCompanion.Core.DependencyServices;
+using HeadlessDevice;
 
 namespace ArceusCompanion.Droid
 {
@@ -29,6 +30,11 @@ namespace ArceusCompanion.Droid
         public string GetStorageFilePath(string fileName)
         {
             return Path.Combine(_dataDirectory, fileName);
+        }
+
+        public bool AppIsAvailable(string packageId, string urlScheme)
+        {
+            return Phone.Current.InstalledApps.Contains(packageId);
         }
     }
 }

@@ -14,5 +14,10 @@ namespace ArceusCompanion.Core.DependencyServices
         /// The full path of a file in the app's own storage.
         /// </summary>
         string GetStorageFilePath(string fileName);
+
+        /// <summary>
+        /// Whether another app is installed on the phone, by its package id or its URL scheme.
+        /// </summary>
+        bool AppIsAvailable(string packageId, string urlScheme);
     }
 }

@@ -66,7 +66,6 @@ namespace ArceusCompanion.Core.ViewModels
             // scheme.
             ShowDexCompanionButton = coreService.AppIsAvailable("com.ZalvaVex.PokeCompanion", "dexc://");
 
-            NavigateToMapCommand = new MvxAsyncCommand<MapPoint>(OnNavigateToMapCommandExecute);
             ShowInDexCompanionCommand = new MvxCommand<PokemonEntry>((entry) => _ = Launcher.OpenAsync("dexc://pokemon/?dex=Hisui&number=" + entry.Number));
         }
 
@@ -159,25 +158,6 @@ namespace ArceusCompanion.Core.ViewModels
             // Never use the database sorting here
             // Always reorder by the number after a query!
             return data.OrderBy(d => d.Number);
-        }
-
-        private async Task OnNavigateToMapCommandExecute(MapPoint point)
-        {
-            await _navigationService.Navigate<MapViewModel, string>(point.Map.Key);
-
-            // Wait for map to be initialized
-            do { await Task.Delay(250); } while (!MapViewModel.IsLoaded);
-
-            // Wait for the close animation
-            await Task.Delay(250);
-
-            var viewModel = FormsApp.GetCurrentActiveViewModel<MapViewModel>();
-            if(viewModel != null)
-            {
-                // Only the first entry at the point is shown. An empty Entries list would throw
-                // here.
-                await viewModel.ShowEntryAsync(point.Entries.First(), true, true);
-            }
         }
 
         /// <summary>
