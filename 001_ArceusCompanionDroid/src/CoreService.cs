@@ -36,5 +36,15 @@ namespace ArceusCompanion.Droid
         {
             return Phone.Current.InstalledApps.Contains(packageId);
         }
+
+        /// <summary>
+        /// Whether the screen is kept on, as the window's keep-screen-on flag holds it.
+        /// </summary>
+        public bool SleepmodeDisabled { get; private set; }
+
+        public void DisableSleepmode(bool disable)
+        {
+            SleepmodeDisabled = disable;
+        }
     }
 }

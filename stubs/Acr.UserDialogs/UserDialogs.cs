@@ -1,9 +1,12 @@
-// Stand-in for Acr.UserDialogs: alerts and confirms are handed on to Xamarin.Forms'
-// Page.DisplayAlert of the page the user sees, so the device shows them and its answer comes
-// back to the caller; progress dialogs only keep their state (shown, percent, title).
+// Stand-in for Acr.UserDialogs: alerts, confirms and action sheets are handed on to Xamarin.Forms'
+// Page.DisplayAlert / DisplayActionSheet of the page the user sees, so the device shows them and
+// its answer comes back to the caller; progress dialogs keep their state (shown, percent, title)
+// and the phone tells what a shown one shows.
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
+using HeadlessDevice;
 using Xamarin.Forms;
 
 namespace Acr.UserDialogs
@@ -15,6 +18,9 @@ namespace Acr.UserDialogs
         Task AlertAsync(string message, string title, string okText);
 
         void Confirm(ConfirmConfig config);
+
+        /// <summary>Gets the button chosen: one of buttons, cancel or destructive.</summary>
+        Task<string> ActionSheetAsync(string title, string cancel, string destructive, CancellationToken? cancelToken = null, params string[] buttons);
 
         IProgressDialog Progress(ProgressDialogConfig config);
     }
@@ -83,6 +89,9 @@ namespace Acr.UserDialogs
                 config.OnAction?.Invoke(result);
             });
 
+        public Task<string> ActionSheetAsync(string title, string cancel, string destructive, CancellationToken? cancelToken = null, params string[] buttons) =>
+            Device.InvokeOnMainThreadAsync(() => CurrentPage.DisplayActionSheet(title, cancel, destructive, buttons));
+
         public IProgressDialog Progress(ProgressDialogConfig config)
         {
             var dialog = new ProgressDialog { Title = config.Title };
@@ -95,15 +104,35 @@ namespace Acr.UserDialogs
 
         private sealed class ProgressDialog : IProgressDialog
         {
+            private int _percentComplete;
+
             public string Title { get; set; }
 
-            public int PercentComplete { get; set; }
+            public int PercentComplete
+            {
+                get => _percentComplete;
+                set
+                {
+                    _percentComplete = value;
+                    if (IsShowing)
+                        Phone.Current.ShowProgress(Title, value);
+                }
+            }
 
             public bool IsShowing { get; private set; }
 
-            public void Show() => IsShowing = true;
+            public void Show()
+            {
+                IsShowing = true;
+                Phone.Current.ShowProgress(Title, PercentComplete);
+            }
 
-            public void Hide() => IsShowing = false;
+            public void Hide()
+            {
+                if (IsShowing)
+                    Phone.Current.ShowProgress(Title, null);
+                IsShowing = false;
+            }
         }
     }
 }

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using ArceusCompanion.Core;
+using ArceusCompanion.Core.Extensions;
+using ArceusCompanion.Core.ViewModels;
 using Xunit;
 
 namespace ArceusCompanion.Tests
@@ -76,6 +79,19 @@ namespace ArceusCompanion.Tests
             app.Phone.Tap("Pokédex");
             app.Phone.Tap("DexCompanionIcon.png");
             Assert.Equal("dexc://pokemon/?dex=Hisui&number=1", app.Phone.Opened.Last());
+        }
+
+        [Fact]
+        public void MapThumbnailOpensThatMapWithTheSpawnShown()
+        {
+            var app = Shown(TestApp.Start());
+            // The first thumbnail of that map in the list is Bidoof's.
+            app.Phone.Tap("MapName_obsidian-fieldlands".Translate());
+
+            MapViewModel map = null;
+            Assert.True(app.WaitFor(() => (map = FormsApp.GetCurrentActiveViewModel<MapViewModel>())?.SelectedEntry != null));
+            Assert.Equal("obsidian-fieldlands", map.SelectedEntry.Map);
+            Assert.Equal("bidoof", map.SelectedEntry.Type);
         }
     }
 }

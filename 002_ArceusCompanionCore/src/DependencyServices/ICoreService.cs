@@ -19,5 +19,10 @@ namespace ArceusCompanion.Core.DependencyServices
         /// Whether another app is installed on the phone, by its package id or its URL scheme.
         /// </summary>
         bool AppIsAvailable(string packageId, string urlScheme);
+
+        /// <summary>
+        /// True keeps the screen on; false lets the phone sleep again.
+        /// </summary>
+        void DisableSleepmode(bool disable);
     }
 }
