@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using ArceusCompanion.Core.DependencyServices;
 using ArceusCompanion.Core.Model.Data;
+using HeadlessDevice;
 
 namespace ArceusCompanion.Droid
 {
@@ -31,6 +32,11 @@ namespace ArceusCompanion.Droid
         public string GetStorageFilePath(string fileName)
         {
             return Path.Combine(_dataDirectory, fileName);
+        }
+
+        public bool AppIsAvailable(string packageId, string urlScheme)
+        {
+            return Phone.Current.InstalledApps.Contains(packageId);
         }
 
         /// <summary>

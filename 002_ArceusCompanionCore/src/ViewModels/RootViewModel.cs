@@ -23,6 +23,9 @@ namespace ArceusCompanion.Core.ViewModels
 
         public IList<MenuEntry> MenuEntries { get; } = new List<MenuEntry>
         {
+            new MenuEntry(AppResources.PokedexPage_Title, "Pokedex.png", typeof(PokedexViewModel)),
+            new MenuEntry(AppResources.ItemsPage_Title, "Items.png", typeof(ItemsViewModel)),
+            new MenuEntry(AppResources.EnemyRootPage_Title, "Enemy.png", typeof(EnemyRootViewModel)),
             new MenuEntry(AppResources.TypeWeaknessPage_Title, "Effective.png", typeof(TypeWeaknessViewModel)),
             new MenuEntry(AppResources.StatisticPage_Title, "Statistics.png", typeof(StatisticViewModel)),
             new MenuEntry(AppResources.MapSelectionPage_Title, "Map.png", typeof(MapSelectionViewModel)),
@@ -34,8 +37,6 @@ namespace ArceusCompanion.Core.ViewModels
             new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
             new MenuEntry(AppResources.HelpPage_Title, "Help.png", typeof(HelpViewModel)),
             new MenuEntry(AppResources.InformationPage_Title, "Info.png", typeof(InformationViewModel)),
-            new MenuEntry(AppResources.ItemsPage_Title, "Items.png", typeof(ItemsViewModel)),
-            new MenuEntry(AppResources.EnemyRootPage_Title, "Enemy.png", typeof(EnemyRootViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }
