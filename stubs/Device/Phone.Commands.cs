@@ -316,7 +316,7 @@ namespace HeadlessDevice
         private static Node TryFind(List<Node> nodes, string target, Func<Node, Node> resolve, out bool named)
         {
             named = false;
-            // "TEXT#N" names the N-th of several elements that answer to the same TEXT.
+            // "TEXT#N" names the N-th of several elements showing the same TEXT, in screen order.
             var index = 0;
             var numbered = System.Text.RegularExpressions.Regex.Match(target, @"^(.+)#([1-9][0-9]*)$");
             if (numbered.Success && !nodes.Any(n => n.Keys.Contains(target)))
@@ -337,7 +337,7 @@ namespace HeadlessDevice
                 var resolved = matched.Select(n => (Named: n, Acting: resolve(n))).Where(p => p.Acting != null)
                     .OrderBy(p => p.Named.Menu != null && !p.Named.Menu.IsPresented).ToList();
                 var chosen = index > 0
-                    ? resolved.Select(p => p.Acting).Distinct().ElementAtOrDefault(index)
+                    ? (matched.Count > index ? resolve(matched[index]) : null)
                     : resolved.FirstOrDefault(p => p.Acting == p.Named).Acting ?? resolved.FirstOrDefault().Acting;
                 if (chosen != null)
                 {

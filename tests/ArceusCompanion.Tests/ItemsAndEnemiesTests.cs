@@ -50,9 +50,9 @@ namespace ArceusCompanion.Tests
             Assert.Equal(new[] { "Bosses", "Monsters" }, root.Children.Select(p => p.Title));
             Assert.Equal(new[] { "Tab_Boss.png", "Tab_Normal.png" }, root.Children.Select(p => ((FileImageSource)p.IconImageSource).File));
             Assert.Equal(new[] { "Kleavor", "Lilligant", "Electrode" }, tabs[0].Data.SelectMany(g => g).Select(e => e.Name));
-            Assert.Equal(new[] { "Other" }, tabs[0].Data.Select(g => g.Key.Category));
+            Assert.Equal(new[] { AppResources.DB_ENEMIES_OTHER_CATEGORY }, tabs[0].Data.Select(g => g.Key.Category));
             Assert.All(tabs[1].Data.SelectMany(g => g), e => Assert.False(e.IsBoss));
-            Assert.Equal(new[] { "Other", "Crimson Mirelands" }, tabs[1].Data.Select(g => g.Key.Category));
+            Assert.Equal(new[] { AppResources.DB_ENEMIES_OTHER_CATEGORY, "Crimson Mirelands" }, tabs[1].Data.Select(g => g.Key.Category));
             // What an enemy lacks is left out of its card.
             Assert.True(app.WaitFor(() => Lines(app).Contains("- Lilligant")));
             Assert.Contains("- Electrode | Locations | Moonview Arena", Lines(app));

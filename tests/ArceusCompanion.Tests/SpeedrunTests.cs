@@ -10,6 +10,8 @@ namespace ArceusCompanion.Tests
 {
     public class SpeedrunTests
     {
+        private static readonly string NextStep = AppResources.SpeedrunViewModel_NextStepText_NextStep;
+
         [Fact]
         public void NextStepMarksStepsDoneWithTheirSplitTimesAndUndoTakesTheLastBack()
         {
@@ -18,14 +20,14 @@ namespace ArceusCompanion.Tests
             Assert.True(run.Steps[0].IsCurrent);
 
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(2));
-            app.Phone.Tap("Next step");
+            app.Phone.Tap(NextStep);
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(3));
-            app.Phone.Tap("Next step");
+            app.Phone.Tap(NextStep);
             Assert.Equal(new[] { "0:00:02.0", "0:00:05.0", "" }, run.Steps.Take(3).Select(s => s.Time));
             Assert.True(run.Steps[2].IsCurrent);
             Assert.Contains("0:00:05.0", app.Phone.Screen());
 
-            app.Phone.Tap("Undo");
+            Undo(app, run);
             Assert.Equal(new[] { "0:00:02.0", "", "" }, run.Steps.Take(3).Select(s => s.Time));
             Assert.True(run.Steps[1].IsCurrent);
 
@@ -34,9 +36,9 @@ namespace ArceusCompanion.Tests
             Assert.Equal("0:00:05.0", run.Steps[4].Time);
             app.Phone.Tap("Dialga");
             Assert.False(run.Steps[4].IsDone);
-            app.Phone.Tap("Undo");
-            app.Phone.Tap("Undo");
-            app.Phone.Tap("Undo");
+            Undo(app, run);
+            Undo(app, run);
+            Undo(app, run);
             Assert.All(run.Steps, s => Assert.False(s.IsDone));
             Assert.False(run.CanUndo);
         }
@@ -47,12 +49,12 @@ namespace ArceusCompanion.Tests
             var (app, run) = StartRun("any (Single Split)");
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(1));
 
-            app.Phone.Tap("Pause");
+            app.Phone.Tap(AppResources.SpeedrunViewModel_PlayPauseText_Pause);
             Assert.Equal("Play.png", run.PlayPauseIcon);
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(10));
             Assert.Equal("0:00:01.0", run.TotalTime);
 
-            app.Phone.Tap("Continue");
+            app.Phone.Tap(AppResources.SpeedrunViewModel_PlayPauseText_Continue);
             Assert.Equal("Pause.png", run.PlayPauseIcon);
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(1));
             Assert.Equal("0:00:02.0", run.TotalTime);
@@ -62,8 +64,8 @@ namespace ArceusCompanion.Tests
         public void LastStepFinishesTheRunWhichResetStartsOver()
         {
             var (app, run) = StartRun("Hours of Catch-all Spam");
-            app.Phone.Tap("Next step");
-            app.Phone.Tap("Next step");
+            app.Phone.Tap(NextStep);
+            app.Phone.Tap(NextStep);
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(4));
 
             app.Phone.Tap(AppResources.SpeedrunViewModel_NextStepText_Finalize);
@@ -73,7 +75,7 @@ namespace ArceusCompanion.Tests
             Assert.Equal(AppResources.SpeedrunViewModel_NextStepText_ResetRun, run.NextStepText);
 
             // Undoing the last step goes on with the run.
-            app.Phone.Tap("Undo");
+            Undo(app, run);
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(1));
             Assert.Equal("0:00:05.0", run.TotalTime);
             app.Phone.Tap(AppResources.SpeedrunViewModel_NextStepText_Finalize);
@@ -84,8 +86,15 @@ namespace ArceusCompanion.Tests
             Assert.False(run.CanUndo);
             app.Phone.AdvanceTime(TimeSpan.FromSeconds(1));
             Assert.Equal("0:00:00.0", run.TotalTime);
-            app.Phone.Tap("Start run");
+            app.Phone.Tap(AppResources.SpeedrunViewModel_NextStepText_StartRun);
             Assert.True(run.Steps[0].IsCurrent);
+        }
+
+        /// <summary>The undo button, whose text the next-step button shares.</summary>
+        private static void Undo(TestApp app, SpeedrunViewModel run)
+        {
+            run.UndoCommand.Execute(null);
+            app.Phone.Settle();
         }
 
         /// <summary>Opens the speedrun page through the menu, selects the category's run and starts it.</summary>
@@ -94,8 +103,8 @@ namespace ArceusCompanion.Tests
             var app = TestApp.Start();
             app.Phone.Tap(AppResources.SpeedrunPage_Title);
             app.Phone.Pick(AppResources.SpeedrunPage_Label_SpeedrunCategory, category);
-            app.Phone.Tap("Select run");
-            app.Phone.Tap("Start run");
+            app.Phone.Tap(AppResources.SpeedrunPage_Button_SelectRun);
+            app.Phone.Tap(AppResources.SpeedrunViewModel_NextStepText_StartRun);
             var page = (SpeedrunPage)((NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail).CurrentPage;
             return (app, page.ViewModel);
         }
