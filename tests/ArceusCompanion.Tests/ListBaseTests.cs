@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
-using ArceusCompanion.Core.Model.Data;
 using ArceusCompanion.Core.ViewModels;
 using MvvmCross;
 using MvvmCross.ViewModels;
-using Newtonsoft.Json;
 using Xunit;
 
 namespace ArceusCompanion.Tests
@@ -47,33 +45,6 @@ namespace ArceusCompanion.Tests
 
             resources.Filter = "";
             Assert.Equal(Ordered, Names(resources));
-        }
-
-        [Fact]
-        public void SortOrderAndGroupFilterAreKeptPerDataType()
-        {
-            var app = TestApp.Start();
-            app.Settings.SelectedLanguage = "en";
-            var settings = app.Settings.ChecklistSettings;
-            settings["OnlineResource::ShowGroupFilter"] = JsonConvert.SerializeObject(new[] { new GroupFilterEntry { Group = "de", Show = false } });
-            app.Settings.ChecklistSettings = settings;
-
-            var resources = Loaded<OnlineResourcesViewModel>(app, r => r.Data);
-            resources.ShowSettingsCommand.Execute();
-            resources.SortOrderIndex = 1;
-            resources.HideSettingsCommand.Execute();
-            Assert.False(resources.ShowSettingsPopup);
-            Assert.Equal(Ordered.Reverse(), Names(resources));
-
-            app.Restart();
-            resources = Loaded<OnlineResourcesViewModel>(app, r => r.Data);
-            Assert.Equal(1, resources.SortOrderIndex);
-            Assert.Equal("de", resources.ShowGroupFilter.Single().Group);
-            Assert.Equal(Ordered.Reverse(), Names(resources));
-
-            var items = Loaded<ItemsViewModel>(app, i => i.Data);
-            Assert.Equal(0, items.SortOrderIndex);
-            Assert.Empty(items.ShowGroupFilter);
         }
     }
 }

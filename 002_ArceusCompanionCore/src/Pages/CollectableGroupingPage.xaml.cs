@@ -1,3 +1,4 @@
+using ArceusCompanion.Core.Resources;
 using ArceusCompanion.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
@@ -11,6 +12,28 @@ namespace ArceusCompanion.Core.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CollectableGroupingPage : MvxContentPage<CollectableGroupingViewModel>
     {
+        /// <summary>
+        /// Per checklist kind of the view model, its heading and its note, one below the other.
+        /// </summary>
+        public CollectableGroupingPage()
+        {
+            Title = AppResources.CollectableMoreTabPage_Title;
+            IconImageSource = "Tab_more.png";
+            SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");
+
+            var kinds = new StackLayout { Spacing = 0 };
+            kinds.SetBinding(BindableLayout.ItemsSourceProperty, nameof(CollectableGroupingViewModel.Kinds));
+            BindableLayout.SetItemTemplate(kinds, new DataTemplate(() =>
+            {
+                var heading = (View)CreateHeadingTemplate().CreateContent();
+                heading.SetBinding(BindingContextProperty, "Key");
+                var note = (View)CreateNoteTemplate().CreateContent();
+                note.SetBinding(BindingContextProperty, "Value");
+                return new StackLayout { Spacing = 0, Children = { heading, note } };
+            }));
+            Content = new ScrollView { Content = kinds };
+        }
+
         private static DataTemplate CreateHeadingTemplate()
         {
             // The factory runs once per displayed item, so every heading gets its own grid and

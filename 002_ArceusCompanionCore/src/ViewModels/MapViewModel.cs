@@ -10,7 +10,6 @@ using ArceusCompanion.Core.Resources;
 using ArceusCompanion.Resources;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using Newtonsoft.Json;
 
 namespace ArceusCompanion.Core.ViewModels
 {
@@ -137,10 +136,9 @@ namespace ArceusCompanion.Core.ViewModels
             _regions = (await _regionFilterRepository.GetFilteredAsync(r => r.Map == _key)).ToArray();
 
             // The done state is read before the entries are watched, so loading stores nothing.
-            var done = ReadProgress().TryGetValue(_settings.ActiveMode, out var modeProgress) ? modeProgress : new Dictionary<string, bool>();
+            _settings.LoadProgress(entries);
             foreach (var entry in entries)
             {
-                entry.IsDone = done.TryGetValue(entry.Key, out var isDone) && isDone;
                 entry.PropertyChanged += OnEntryPropertyChanged;
             }
             _allEntries = entries;
@@ -237,21 +235,9 @@ namespace ArceusCompanion.Core.ViewModels
             if (e.PropertyName != nameof(MapEntry.IsDone))
                 return;
 
-            var entry = (MapEntry)sender;
-            var progress = ReadProgress();
-            if (!progress.TryGetValue(_settings.ActiveMode, out var done))
-                progress[_settings.ActiveMode] = done = new Dictionary<string, bool>();
-            done[entry.Key] = entry.IsDone;
-            _settings.Progress = JsonConvert.SerializeObject(progress);
-
+            _settings.StoreProgress((MapEntry)sender);
             UpdateEntries();
         }
-
-        /// <summary>
-        /// The progress of all modes: mode key to (entry key to done).
-        /// </summary>
-        private Dictionary<string, Dictionary<string, bool>> ReadProgress() =>
-            JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, bool>>>(_settings.Progress) ?? new Dictionary<string, Dictionary<string, bool>>();
 
         private static string GetGroupingKey(MapEntry entry)
         {

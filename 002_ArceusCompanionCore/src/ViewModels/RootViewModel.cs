@@ -29,6 +29,7 @@ namespace ArceusCompanion.Core.ViewModels
             new MenuEntry(AppResources.TypeWeaknessPage_Title, "Effective.png", typeof(TypeWeaknessViewModel)),
             new MenuEntry(AppResources.StatisticPage_Title, "Statistics.png", typeof(StatisticViewModel)),
             new MenuEntry(AppResources.MapSelectionPage_Title, "Map.png", typeof(MapSelectionViewModel)),
+            new MenuEntry(AppResources.CollectableRootPage_Title, "Checklist.png", typeof(CollectableRootViewModel)),
             new MenuEntry(AppResources.SpeedrunPage_Title, "Speedrun.png", typeof(SpeedrunViewModel)),
             new MenuEntry(AppResources.OnlineResourcesPage_Title, "Guide.png", typeof(OnlineResourcesViewModel)),
             new MenuEntry(AppResources.PushMessageHistoryPage_Title, "Push.png", typeof(PushMessageHistoryViewModel)),

@@ -17,11 +17,6 @@ namespace ArceusCompanion.Core.ViewModels
     /// </summary>
     public class StatisticViewModel : MvxViewModel
     {
-        /// <summary>
-        /// The checklist kinds, as MapEntry.Category and the CollectablePage_*_Title strings name them.
-        /// </summary>
-        private static readonly string[] ChecklistKinds = { "request", "oldverse", "unown", "wisp", "other" };
-
         private readonly IAppSettings _appSettings;
         private readonly IDatabaseRepository<PokemonEntry> _pokemonRepository;
         private readonly IMapEntryDatabaseRepository _mapEntryRepository;
@@ -73,15 +68,15 @@ namespace ArceusCompanion.Core.ViewModels
         /// </summary>
         private StatisticGroup CreateChecklistStatistic()
         {
-            var progress = JsonConvert.DeserializeObject<IDictionary<string, IDictionary<string, bool>>>(_appSettings.Progress);
-            var done = progress != null && progress.TryGetValue(_appSettings.ActiveMode, out var modeProgress) ? modeProgress : new Dictionary<string, bool>();
-            var entries = _mapEntryRepository.GetAll().ToLookup(e => e.Category);
+            var all = _mapEntryRepository.GetAll().ToList();
+            _appSettings.LoadProgress(all);
+            var entries = all.ToLookup(e => e.Category);
 
-            var rows = ChecklistKinds
+            var rows = CollectableRootViewModel.ChecklistKinds
                 .Select(kind => new StatisticEntry(
                     entries[kind].FirstOrDefault()?.Type,
                     ("CollectablePage_" + kind + "_Title").Translate(),
-                    entries[kind].Count(e => done.TryGetValue(e.Key, out var isDone) && isDone),
+                    entries[kind].Count(e => e.IsDone),
                     entries[kind].Count()))
                 .ToList();
             var total = new StatisticEntry(null, null, rows.Sum(r => r.Collected), rows.Sum(r => r.Total));

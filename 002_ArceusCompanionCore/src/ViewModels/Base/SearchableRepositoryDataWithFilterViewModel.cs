@@ -91,7 +91,7 @@ namespace ArceusCompanion.Core.ViewModels.Base
 		public GroupFilterEntry[] ShowGroupFilter
 		{
 			get => _showGroupFilter;
-			private set
+			protected set
 			{
 				// Reference comparison, so assigning a new array always raises the change even
 				// when its entries are equal.
