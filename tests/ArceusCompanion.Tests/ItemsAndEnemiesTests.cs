@@ -54,8 +54,8 @@ namespace ArceusCompanion.Tests
             Assert.All(tabs[1].Data.SelectMany(g => g), e => Assert.False(e.IsBoss));
             Assert.Equal(new[] { AppResources.DB_ENEMIES_OTHER_CATEGORY, "Crimson Mirelands" }, tabs[1].Data.Select(g => g.Key.Category));
             // What an enemy lacks is left out of its card.
-            Assert.True(app.WaitFor(() => Lines(app).Contains("- Lilligant")));
-            Assert.Contains("- Electrode | Locations | Moonview Arena", Lines(app));
+            Assert.True(app.WaitFor(() => Lines(app).Contains("- Image: (embedded) | Lilligant")));
+            Assert.Contains("- Image: (embedded) | Electrode | Locations | Moonview Arena", Lines(app));
 
             app.Phone.Tap(AppResources.EnemyPage_Normal_Title);
             Assert.Same(root.Children[1], root.CurrentPage);

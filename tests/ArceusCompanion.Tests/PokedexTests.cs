@@ -29,11 +29,12 @@ namespace ArceusCompanion.Tests
             Assert.Equal(12, numbers.Count);
             Assert.Equal(numbers.OrderBy(n => n), numbers);
             Assert.Contains("| Bidoof | Normal |", Row(app, "#010"));
-            Assert.Equal(4, Regex.Matches(Row(app, "Bidoof"), @"Image: \(embedded\)").Count);
+            // Its icon and four map thumbnails.
+            Assert.Equal(5, Regex.Matches(Row(app, "Bidoof"), @"Image: \(embedded\)").Count);
 
             app.Phone.Tap("ToggleSearchIcon");
             app.Phone.Type("Search", "bid");
-            Assert.Equal(new[] { "Bidoof" }, Rows(app).Select(r => r.Split('|')[1].Trim()));
+            Assert.Equal(new[] { "Bidoof" }, Rows(app).Select(r => r.Split('|')[2].Trim()));
             app.Phone.Type("Search", "xyz");
             Assert.Empty(Rows(app));
             app.Phone.Type("Search", "");

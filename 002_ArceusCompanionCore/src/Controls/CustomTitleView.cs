@@ -620,8 +620,14 @@ namespace ArceusCompanion.Core.Controls
         {
             if (_contentGrid != null)
             {
-                // The settings icon is excluded because UpdateUI replaces it directly. Controls
-                // already at opacity 0 are skipped.
+                // Controls still at opacity 0 were added by a rebuild whose fade-in has not begun
+                // yet; they are removed at once, or they would stay beside the new ones.
+                foreach (var child in _contentGrid.Children.Where(c => c.AutomationId != "SettingsIcon" && c.Opacity == 0).ToList())
+                {
+                    _contentGrid.Children.Remove(child);
+                }
+
+                // The settings icon is excluded because UpdateUI replaces it directly.
                 foreach (var child in _contentGrid.Children.Where(c => c.AutomationId != "SettingsIcon" && c.Opacity > 0))
                 {
                     // When entering search mode, the search icon shrinks and slides 100 units left
