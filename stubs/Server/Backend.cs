@@ -1,7 +1,8 @@
 // Stand-in for the app's backend: an ASP.NET Core minimal API on this machine. It keeps the
 // registered device ids and counts the referrals that come through each device's share link.
-// State lives in memory for as long as the process runs. It also serves the offline map files:
-// for each download tag of the app's shipped map database, blank files named as its rows name them.
+// It also keeps the progress users upload for cross-platform sync, each under a sync id. State
+// lives in memory for as long as the process runs. It also serves the offline map files: for each
+// download tag of the app's shipped map database, blank files named as its rows name them.
 using System.Collections.Concurrent;
 using System.IO.Compression;
 using SQLite;
@@ -36,6 +37,22 @@ namespace Server
                 referrals.AddOrUpdate(id, 1, (_, count) => count + 1);
                 return Results.Content("<html><body>Thanks for sharing the app.</body></html>", "text/html");
             });
+
+            // Cross-platform sync: an upload is kept under the sync id it names when that id is held,
+            // else under a new one; the answer is the id.
+            var progress = new ConcurrentDictionary<string, string>();
+            app.MapPost("/api/sync/{id?}", async (string id, HttpRequest request) =>
+            {
+                using var reader = new StreamReader(request.Body);
+                var data = await reader.ReadToEndAsync();
+                if (string.IsNullOrEmpty(id) || !progress.ContainsKey(id))
+                    id = Guid.NewGuid().ToString("N");
+                progress[id] = data;
+                return id;
+            });
+
+            // The progress last uploaded under a sync id; 404 for an unknown id.
+            app.MapGet("/api/sync/{id}", (string id) => progress.TryGetValue(id, out var data) ? Results.Content(data, "application/json") : Results.NotFound());
 
             // The map files of a download tag (Metadata.DownloadUrls' {0}) as one zip archive.
             var mapFiles = ReadMapFiles();

@@ -27,7 +27,7 @@ namespace ArceusCompanion.Core.Pages
             _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
 
             // Required for iPad so the modal takes the right width
-            Page.SetModalPresentationStyle(On<iOS>(), UIModalPresentationStyle.FormSheet);
+            Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetModalPresentationStyle(On<iOS>(), UIModalPresentationStyle.FormSheet);
 
             InitializeComponent();
             // Runs after InitializeComponent because it sets margins on named elements that only

@@ -3,7 +3,6 @@ using System;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using MvvmCross.Plugin.Messenger;
-using ArceusCompanion.Core.Messages;
 using ArceusCompanion.Core.ViewModels;
 using ArceusCompanion.Core.Services;
 using MvvmCross;

@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 
 namespace ArceusCompanion.Core.Services
@@ -23,6 +24,19 @@ namespace ArceusCompanion.Core.Services
         public async Task<int> GetAffiliateCount(string deviceId)
         {
             return int.Parse(await _httpClient.GetStringAsync("api/affiliates/" + Uri.EscapeDataString(deviceId)).ConfigureAwait(false));
+        }
+
+        public async Task<string> UploadProgress(string syncId, string progress)
+        {
+            var content = new StringContent(progress, Encoding.UTF8, "application/json");
+            var response = await _httpClient.PostAsync("api/sync/" + Uri.EscapeDataString(syncId ?? string.Empty), content).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+        }
+
+        public Task<string> DownloadProgress(string syncId)
+        {
+            return _httpClient.GetStringAsync("api/sync/" + Uri.EscapeDataString(syncId));
         }
     }
 }

@@ -30,8 +30,8 @@ namespace ArceusCompanion.Core.ViewModels
             ManageSubscriptionsCommand = new MvxAsyncCommand(() => Launcher.OpenAsync(Metadata.MANAGE_SUBSCRIPTIONS_URL));
             ShowInfoCommand = new MvxCommand(() => ShowSubscriptionTerms = true);
             HideInfoCommand = new MvxCommand(() => ShowSubscriptionTerms = false);
-            // The terms page comes with the settings (issue 15); until then nothing is opened.
-            ShowTermsOfServiceCommand = new MvxAsyncCommand(() => navigationService.Navigate("TermsOfServiceViewModel"));
+            ShowTermsOfServiceCommand = new MvxAsyncCommand(() => navigationService.Navigate<TermsOfServiceViewModel>());
+            ShowPrivacyPolicyCommand = new MvxAsyncCommand(() => navigationService.Navigate<LegalContentViewModel, string[]>(new[] { AppResources.ViewCell_PrivacyPolicy, "PrivacyPolicy" }));
         }
 
         public IList<PurchasableSubscription> Subscriptions { get; private set; }
@@ -55,6 +55,8 @@ namespace ArceusCompanion.Core.ViewModels
         public MvxCommand HideInfoCommand { get; }
 
         public MvxAsyncCommand ShowTermsOfServiceCommand { get; }
+
+        public MvxAsyncCommand ShowPrivacyPolicyCommand { get; }
 
         protected override async Task LoadProducts()
         {

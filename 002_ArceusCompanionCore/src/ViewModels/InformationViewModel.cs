@@ -66,7 +66,7 @@ namespace ArceusCompanion.Core.ViewModels
 
         private void OnSettingsCommandExecute()
         {
-            _ = _navigationService.Navigate("SettingsViewModel");
+            _ = _navigationService.Navigate<SettingsViewModel>();
         }
 
         private void OnShowInAppPurchasesCommandExecute()

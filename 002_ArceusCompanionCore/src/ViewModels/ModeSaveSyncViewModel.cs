@@ -68,6 +68,8 @@ namespace ArceusCompanion.Core.ViewModels
             this.SourceMode = AllModes.FirstOrDefault(m => m.Key == _settings.ActiveMode);
             // Both defaults come from AllModes, so they are null until Initialize has finished.
             this.TargetMode = AllModes.FirstOrDefault(m => m.Key != _settings.ActiveMode);
+            // The page may be bound before the modes are read.
+            await RaiseAllPropertiesChanged();
         }
 
         private void OnCopySaveDataCommandExecute()
@@ -161,8 +163,9 @@ namespace ArceusCompanion.Core.ViewModels
                             }
 
                             // After the move the source keeps an empty entry instead of losing its
-                            // key, so later lookups still find the mode.
-                            progress[source] = new System.Collections.Generic.Dictionary<string, bool>();
+                            // key, so later lookups still find the mode. A move onto itself keeps it.
+                            if (source != target)
+                                progress[source] = new System.Collections.Generic.Dictionary<string, bool>();
                         }
                         else
                         {
@@ -175,9 +178,8 @@ namespace ArceusCompanion.Core.ViewModels
                                 progress.Add(target, new System.Collections.Generic.Dictionary<string, bool>());
                             }
 
-                            // Add throws on a duplicate key, which is safe only because this
-                            // branch is reached when the source key is absent.
-                            progress.Add(source, new System.Collections.Generic.Dictionary<string, bool>());
+                            // The target may be the source itself, just added.
+                            progress[source] = new System.Collections.Generic.Dictionary<string, bool>();
                         }
 
                         var newProgress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());
@@ -240,9 +242,8 @@ namespace ArceusCompanion.Core.ViewModels
                                 progress.Add(target, new System.Collections.Generic.Dictionary<string, bool>());
                             }
 
-                            // This is reached only when the source key is absent, so Add cannot
-                            // hit an existing key.
-                            progress.Add(source, oldSourceProgress);
+                            // The target may be the source itself, just added.
+                            progress[source] = oldSourceProgress;
                         }
 
                         var newProgress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());

@@ -37,6 +37,7 @@ namespace ArceusCompanion.Core.ViewModels
             new MenuEntry(AppResources.SponsorRootPage_Title, "InAppPurchasing.png", typeof(SponsorRootViewModel)),
             new MenuEntry(AppResources.HelpPage_Title, "Help.png", typeof(HelpViewModel)),
             new MenuEntry(AppResources.InformationPage_Title, "Info.png", typeof(InformationViewModel)),
+            new MenuEntry(AppResources.SettingsPage_Title, "Settings.png", typeof(SettingsViewModel)),
         };
 
         public MvxAsyncCommand<MenuEntry> ShowEntryCommand { get; }

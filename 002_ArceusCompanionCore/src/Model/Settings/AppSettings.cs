@@ -48,6 +48,7 @@ namespace ArceusCompanion.Core.Model.Settings
         public bool AllowCrashesTracking { get => Get(false); set => Set(value); }
         public bool AllowPushMessages { get => Get(false); set => Set(value); }
         public bool UploadExtendedReport { get => Get(false); set => Set(value); }
+        public string SyncID { get => Get(string.Empty); set => Set(value); }
 
         private T Get<T>(T defaultValue, [CallerMemberName] string key = null)
         {

@@ -32,5 +32,6 @@ namespace ArceusCompanion.Core.Model.Settings
         bool AllowCrashesTracking { get; set; }
         bool AllowPushMessages { get; set; }
         bool UploadExtendedReport { get; set; }
+        string SyncID { get; set; }
     }
 }
