@@ -15,7 +15,9 @@ namespace ArceusCompanion.Tests
             app.Settings.SelectedLanguage = "de";
             app.Phone.Tap(AppResources.OnlineResourcesPage_Title);
 
-            var resources = FormsApp.GetCurrentActiveViewModel<OnlineResourcesViewModel>().Data;
+            var viewModel = FormsApp.GetCurrentActiveViewModel<OnlineResourcesViewModel>();
+            Assert.True(app.WaitFor(() => viewModel.Data != null));
+            var resources = viewModel.Data;
             Assert.Equal(new[] { "Fundorte der Alphas", "Crafting recipes", "Request walkthroughs", "Guide des requêtes" }, resources.Select(r => r.Name));
             Assert.Equal(new[] { true, false, false, false }, resources.Select(r => r.IsActiveLanguage));
         }
