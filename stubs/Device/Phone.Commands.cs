@@ -337,7 +337,7 @@ namespace HeadlessDevice
                 var resolved = matched.Select(n => (Named: n, Acting: resolve(n))).Where(p => p.Acting != null)
                     .OrderBy(p => p.Named.Menu != null && !p.Named.Menu.IsPresented).ToList();
                 var chosen = index > 0
-                    ? (matched.Count > index ? resolve(matched[index]) : null)
+                    ? matched.Select(resolve).Where(n => n != null).Distinct().ElementAtOrDefault(index)
                     : resolved.FirstOrDefault(p => p.Acting == p.Named).Acting ?? resolved.FirstOrDefault().Acting;
                 if (chosen != null)
                 {
