@@ -1,40 +1,30 @@
+using System.Threading.Tasks;
+using ArceusCompanion.Core.ViewModels.Base;
 using MvvmCross.Navigation;
-using MvvmCross.ViewModels;
 
 namespace ArceusCompanion.Core.ViewModels
 {
     /// <summary>
     /// The host of the checklist tabs, one per kind, and the "more" tab, shown when it first appears.
     /// </summary>
-    public class CollectableRootViewModel : MvxViewModel
+    public class CollectableRootViewModel : TabbedRootViewModel
     {
         /// <summary>
         /// The checklist kinds, as MapEntry.Category and the CollectablePage_*_Title strings name them.
         /// </summary>
         public static readonly string[] ChecklistKinds = { "request", "oldverse", "unown", "wisp", "other" };
 
-        private readonly IMvxNavigationService _navigationService;
-
-        private bool _tabsShown;
-
-        public CollectableRootViewModel(IMvxNavigationService navigationService)
+        public CollectableRootViewModel(IMvxNavigationService navigationService) : base(navigationService)
         {
-            _navigationService = navigationService;
         }
 
-        public override void ViewAppearing()
+        protected override async Task ShowTabs()
         {
-            base.ViewAppearing();
-
-            if (!_tabsShown)
+            foreach (var kind in ChecklistKinds)
             {
-                _tabsShown = true;
-                foreach (var kind in ChecklistKinds)
-                {
-                    _navigationService.Navigate<CollectableViewModel, string>(kind);
-                }
-                _navigationService.Navigate<CollectableGroupingViewModel>();
+                await NavigationService.Navigate<CollectableViewModel, string>(kind);
             }
+            await NavigationService.Navigate<CollectableGroupingViewModel>();
         }
     }
 }

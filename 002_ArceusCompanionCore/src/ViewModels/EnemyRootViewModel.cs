@@ -1,32 +1,22 @@
+using System.Threading.Tasks;
+using ArceusCompanion.Core.ViewModels.Base;
 using MvvmCross.Navigation;
-using MvvmCross.ViewModels;
 
 namespace ArceusCompanion.Core.ViewModels
 {
     /// <summary>
     /// The host of the enemy tabs: bosses and normal enemies, shown when it first appears.
     /// </summary>
-    public class EnemyRootViewModel : MvxViewModel
+    public class EnemyRootViewModel : TabbedRootViewModel
     {
-        private readonly IMvxNavigationService _navigationService;
-
-        private bool _tabsShown;
-
-        public EnemyRootViewModel(IMvxNavigationService navigationService)
+        public EnemyRootViewModel(IMvxNavigationService navigationService) : base(navigationService)
         {
-            _navigationService = navigationService;
         }
 
-        public override void ViewAppearing()
+        protected override async Task ShowTabs()
         {
-            base.ViewAppearing();
-
-            if (!_tabsShown)
-            {
-                _tabsShown = true;
-                _navigationService.Navigate<EnemyViewModel, bool>(true);
-                _navigationService.Navigate<EnemyViewModel, bool>(false);
-            }
+            await NavigationService.Navigate<EnemyViewModel, bool>(true);
+            await NavigationService.Navigate<EnemyViewModel, bool>(false);
         }
     }
 }

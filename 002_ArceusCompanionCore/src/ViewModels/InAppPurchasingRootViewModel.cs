@@ -1,5 +1,6 @@
+using System.Threading.Tasks;
+using ArceusCompanion.Core.ViewModels.Base;
 using MvvmCross.Navigation;
-using MvvmCross.ViewModels;
 
 namespace ArceusCompanion.Core.ViewModels
 {
@@ -7,26 +8,16 @@ namespace ArceusCompanion.Core.ViewModels
     /// The tabbed host of the subscription and tip pages; it shows them as its tabs when it first
     /// appears.
     /// </summary>
-    public class InAppPurchasingRootViewModel : MvxViewModel
+    public class InAppPurchasingRootViewModel : TabbedRootViewModel
     {
-        private readonly IMvxNavigationService _navigationService;
-        private bool _tabsShown;
-
-        public InAppPurchasingRootViewModel(IMvxNavigationService navigationService)
+        public InAppPurchasingRootViewModel(IMvxNavigationService navigationService) : base(navigationService)
         {
-            _navigationService = navigationService;
         }
 
-        public override async void ViewAppearing()
+        protected override async Task ShowTabs()
         {
-            base.ViewAppearing();
-
-            if (!_tabsShown)
-            {
-                _tabsShown = true;
-                await _navigationService.Navigate<InAppPurchasingSubscriptionViewModel>();
-                await _navigationService.Navigate<InAppPurchasingTipViewModel>();
-            }
+            await NavigationService.Navigate<InAppPurchasingSubscriptionViewModel>();
+            await NavigationService.Navigate<InAppPurchasingTipViewModel>();
         }
     }
 }

@@ -1,30 +1,18 @@
+using System.Threading.Tasks;
+using ArceusCompanion.Core.ViewModels.Base;
 using MvvmCross.Navigation;
-using MvvmCross.ViewModels;
 
 namespace ArceusCompanion.Core.ViewModels
 {
     /// <summary>
     /// The tabbed host of the sponsor purchase page; it shows it as its tab when it first appears.
     /// </summary>
-    public class SponsorRootViewModel : MvxViewModel
+    public class SponsorRootViewModel : TabbedRootViewModel
     {
-        private readonly IMvxNavigationService _navigationService;
-        private bool _tabsShown;
-
-        public SponsorRootViewModel(IMvxNavigationService navigationService)
+        public SponsorRootViewModel(IMvxNavigationService navigationService) : base(navigationService)
         {
-            _navigationService = navigationService;
         }
 
-        public override async void ViewAppearing()
-        {
-            base.ViewAppearing();
-
-            if (!_tabsShown)
-            {
-                _tabsShown = true;
-                await _navigationService.Navigate<SponsorPurchaseViewModel>();
-            }
-        }
+        protected override Task ShowTabs() => NavigationService.Navigate<SponsorPurchaseViewModel>();
     }
 }
