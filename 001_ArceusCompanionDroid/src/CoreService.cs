@@ -40,13 +40,11 @@ namespace ArceusCompanion.Droid
         }
 
         /// <summary>
-        /// Whether the screen is kept on, as the window's keep-screen-on flag holds it.
+        /// Sets the window's keep-screen-on flag.
         /// </summary>
-        public bool SleepmodeDisabled { get; private set; }
-
         public void DisableSleepmode(bool disable)
         {
-            SleepmodeDisabled = disable;
+            Phone.Current.KeepScreenOn = disable;
         }
 
         public IEnumerable<UsedLibrary> GetUsedLibraries()

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using ArceusCompanion.Core;
+using ArceusCompanion.Core.DependencyServices;
+using ArceusCompanion.Core.Model.Settings;
 using ArceusCompanion.Core.Repositories;
 using ArceusCompanion.Droid.Services;
 using HeadlessDevice;
@@ -54,6 +56,8 @@ namespace ArceusCompanion.Droid
         public static FormsApp Start(Phone phone, string dataDirectory, Uri serverAddress)
         {
             new Setup(dataDirectory, serverAddress).Initialize();
+            // The activity's window keeps the screen on while the settings ask for it.
+            Mvx.IoCProvider.Resolve<ICoreService>().DisableSleepmode(Mvx.IoCProvider.Resolve<IAppSettings>().KeepScreenActive);
             new PushMessageReceiver(Mvx.IoCProvider.Resolve<IPushDataFileRepository>()).Listen(phone);
             var formsApp = new FormsApp();
             phone.Wait(Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync());

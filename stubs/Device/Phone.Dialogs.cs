@@ -1,7 +1,8 @@
 // Stand-in for what the phone shows and hands on outside the app's pages: alerts, action sheets,
 // prompts and the system file picker (they wait for the user's answer), the share sheet, the
-// browser and other apps opened by address, the apps installed beside this one, and push
-// messages arriving; the app's progress dialogs are told among the notices.
+// browser and other apps opened by address, the apps installed beside this one, the window's
+// keep-screen-on flag, and push messages arriving; the app's progress dialogs are told among the
+// notices.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,6 +30,24 @@ namespace HeadlessDevice
 
         /// <summary>Package ids and URL schemes of the apps installed beside this one.</summary>
         public ISet<string> InstalledApps { get; } = new HashSet<string>();
+
+        private bool _keepScreenOn;
+
+        /// <summary>The window's keep-screen-on flag; a change is told among the notices.</summary>
+        public bool KeepScreenOn
+        {
+            get => _keepScreenOn;
+            set
+            {
+                if (_keepScreenOn == value)
+                {
+                    return;
+                }
+
+                _keepScreenOn = value;
+                Notice($"screen kept on: {(value ? "on" : "off")}");
+            }
+        }
 
         private bool HasDialog
         {

@@ -50,7 +50,7 @@ namespace ArceusCompanion.Tests
         }
 
         [Fact]
-        public void ThemeModeAndScreenChoicesAreAppliedAndStored()
+        public void ThemeAndModeChoicesAreAppliedAndStored()
         {
             var app = TestApp.Start();
             OpenSettings(app);
@@ -61,8 +61,22 @@ namespace ArceusCompanion.Tests
 
             app.Phone.Pick(AppResources.ViewCell_ActiveMode, AppResources.ResourceManager.GetString("DB_MODES_SECOND_NAME"));
             Assert.Equal("second", app.Settings.ActiveMode);
+        }
+
+        [Fact]
+        public void KeepScreenActiveReachesThePhoneAtOnceAndAtTheStart()
+        {
+            var app = TestApp.Start();
+            OpenSettings(app);
             app.Phone.Toggle(AppResources.ViewCell_KeepScreenActive);
             Assert.True(app.Settings.KeepScreenActive);
+            Assert.True(app.Phone.KeepScreenOn);
+
+            app.Restart();
+            Assert.True(app.Phone.KeepScreenOn);
+            OpenSettings(app);
+            app.Phone.Toggle(AppResources.ViewCell_KeepScreenActive);
+            Assert.False(app.Phone.KeepScreenOn);
         }
 
         [Fact]
@@ -153,6 +167,23 @@ namespace ArceusCompanion.Tests
             WaitForAlert(other, AppResources.CrossPlatformSyncViewModel_AlertMessage_ProgressRestored);
             Assert.Equal(Progress, other.Settings.Progress);
             Assert.Equal(PokemonProgress, other.Settings.PokemonProgress);
+        }
+
+        [Fact]
+        public void ImportOfAFileWithoutProgressIsAnErrorAndStoresNothing()
+        {
+            var app = TestApp.Start();
+            app.Settings.Progress = Progress;
+            app.Settings.PokemonProgress = PokemonProgress;
+            var file = Path.Combine(app.DataDirectory, "note.json");
+            File.WriteAllText(file, "{\"note\": 1}");
+            OpenSettings(app);
+            app.Phone.Tap(AppResources.ViewCell_ExportImport);
+            app.Phone.Tap(AppResources.ExportImportDataPage_Button_Import);
+            app.Phone.Answer(file);
+            WaitForAlert(app, AppResources.AlertDialog_Title_Error);
+            Assert.Equal(Progress, app.Settings.Progress);
+            Assert.Equal(PokemonProgress, app.Settings.PokemonProgress);
         }
 
         [Fact]

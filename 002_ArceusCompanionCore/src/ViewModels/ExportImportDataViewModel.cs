@@ -61,8 +61,12 @@ namespace ArceusCompanion.Core.ViewModels
             try
             {
                 var data = JObject.Parse(File.ReadAllText(file.FullPath));
-                _settings.Progress = data.Value<string>(nameof(IAppSettings.Progress));
-                _settings.PokemonProgress = data.Value<string>(nameof(IAppSettings.PokemonProgress));
+                var progress = data.Value<string>(nameof(IAppSettings.Progress));
+                var pokemonProgress = data.Value<string>(nameof(IAppSettings.PokemonProgress));
+                if (progress == null || pokemonProgress == null)
+                    throw new InvalidDataException($"{Path.GetFileName(file.FullPath)} holds no exported progress.");
+                _settings.Progress = progress;
+                _settings.PokemonProgress = pokemonProgress;
             }
             catch (Exception ex)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using ArceusCompanion.Core.DependencyServices;
 using ArceusCompanion.Core.Extensions;
 using ArceusCompanion.Core.Model.Data;
 using ArceusCompanion.Core.Model.Settings;
@@ -23,12 +24,14 @@ namespace ArceusCompanion.Core.ViewModels
         private readonly IAppSettings _settings;
         private readonly IThemeService _themeService;
         private readonly IModeDatabaseRepository _modeRepository;
+        private readonly ICoreService _coreService;
 
-        public SettingsViewModel(IAppSettings settings, IThemeService themeService, IModeDatabaseRepository modeRepository, IMvxNavigationService navigationService)
+        public SettingsViewModel(IAppSettings settings, IThemeService themeService, IModeDatabaseRepository modeRepository, ICoreService coreService, IMvxNavigationService navigationService)
         {
             _settings = settings;
             _themeService = themeService;
             _modeRepository = modeRepository;
+            _coreService = coreService;
 
             ShowCrossPlatformSyncCommand = new MvxAsyncCommand(() => navigationService.Navigate<CrossPlatformSyncViewModel>());
             ShowModeSaveSyncCommand = new MvxAsyncCommand(() => navigationService.Navigate<ModeSaveSyncViewModel, SettingsViewModel>(this));
@@ -74,7 +77,11 @@ namespace ArceusCompanion.Core.ViewModels
         public bool KeepScreenActive
         {
             get => _settings.KeepScreenActive;
-            set => _settings.KeepScreenActive = value;
+            set
+            {
+                _settings.KeepScreenActive = value;
+                _coreService.DisableSleepmode(value);
+            }
         }
 
         public MvxAsyncCommand ShowCrossPlatformSyncCommand { get; }
