@@ -29,7 +29,13 @@ namespace ArceusCompanion.Core.ViewModels
         public IList<KeyValuePair<string, string>> Kinds
         {
             get => _kinds;
-            private set => SetProperty(ref _kinds, value);
+            private set
+            {
+                if (Equals(_kinds, value))
+                    return;
+                _kinds = value;
+                RaisePropertyChanged(() => Kinds);
+            }
         }
 
         public override void ViewAppearing()

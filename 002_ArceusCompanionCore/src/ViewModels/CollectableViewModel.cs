@@ -41,19 +41,37 @@ namespace ArceusCompanion.Core.ViewModels
         public IList<MapEntryGroup> Groups
         {
             get => _groups;
-            private set => SetProperty(ref _groups, value);
+            private set
+            {
+                if (Equals(_groups, value))
+                    return;
+                _groups = value;
+                RaisePropertyChanged(() => Groups);
+            }
         }
 
         public MapEntry SelectedEntry
         {
             get => _selectedEntry;
-            set => SetProperty(ref _selectedEntry, value);
+            set
+            {
+                if (Equals(_selectedEntry, value))
+                    return;
+                _selectedEntry = value;
+                RaisePropertyChanged(() => SelectedEntry);
+            }
         }
 
         public bool ShowEntryPopup
         {
             get => _showEntryPopup;
-            set => SetProperty(ref _showEntryPopup, value);
+            set
+            {
+                if (_showEntryPopup == value)
+                    return;
+                _showEntryPopup = value;
+                RaisePropertyChanged(() => ShowEntryPopup);
+            }
         }
 
         public MvxCommand HideEntryPopupCommand { get; }

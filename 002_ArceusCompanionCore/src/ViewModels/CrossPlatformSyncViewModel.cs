@@ -46,8 +46,11 @@ namespace ArceusCompanion.Core.ViewModels
             get => _syncID;
             set
             {
-                if (SetProperty(ref _syncID, value))
-                    RaisePropertyChanged(nameof(DownloadAllowed));
+                if (_syncID == value)
+                    return;
+                _syncID = value;
+                RaisePropertyChanged(() => SyncID);
+                RaisePropertyChanged(nameof(DownloadAllowed));
             }
         }
 

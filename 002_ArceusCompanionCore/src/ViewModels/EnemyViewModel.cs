@@ -36,7 +36,13 @@ namespace ArceusCompanion.Core.ViewModels
         public IList<EnemyGroup> Data
         {
             get => _data;
-            private set => SetProperty(ref _data, value);
+            private set
+            {
+                if (Equals(_data, value))
+                    return;
+                _data = value;
+                RaisePropertyChanged(() => Data);
+            }
         }
 
         public override void Prepare(bool isBoss)

@@ -41,7 +41,13 @@ namespace ArceusCompanion.Core.ViewModels
         public bool ShowSubscriptionTerms
         {
             get => _showSubscriptionTerms;
-            private set => SetProperty(ref _showSubscriptionTerms, value);
+            private set
+            {
+                if (_showSubscriptionTerms == value)
+                    return;
+                _showSubscriptionTerms = value;
+                RaisePropertyChanged(() => ShowSubscriptionTerms);
+            }
         }
 
         public MvxAsyncCommand RestoreCommand { get; }

@@ -69,19 +69,37 @@ namespace ArceusCompanion.Core.ViewModels
         public MapLevel[] Levels
         {
             get => _levels;
-            private set => SetProperty(ref _levels, value);
+            private set
+            {
+                if (Equals(_levels, value))
+                    return;
+                _levels = value;
+                RaisePropertyChanged(() => Levels);
+            }
         }
 
         public MapLevel SelectedLevel
         {
             get => _selectedLevel;
-            private set => SetProperty(ref _selectedLevel, value);
+            private set
+            {
+                if (Equals(_selectedLevel, value))
+                    return;
+                _selectedLevel = value;
+                RaisePropertyChanged(() => SelectedLevel);
+            }
         }
 
         public MapFilterGrouping[] FilterGroups
         {
             get => _filterGroups;
-            private set => SetProperty(ref _filterGroups, value);
+            private set
+            {
+                if (Equals(_filterGroups, value))
+                    return;
+                _filterGroups = value;
+                RaisePropertyChanged(() => FilterGroups);
+            }
         }
 
         /// <summary>
@@ -90,13 +108,25 @@ namespace ArceusCompanion.Core.ViewModels
         public MapEntry[] Entries
         {
             get => _entries;
-            private set => SetProperty(ref _entries, value);
+            private set
+            {
+                if (Equals(_entries, value))
+                    return;
+                _entries = value;
+                RaisePropertyChanged(() => Entries);
+            }
         }
 
         public MapEntry SelectedEntry
         {
             get => _selectedEntry;
-            private set => SetProperty(ref _selectedEntry, value);
+            private set
+            {
+                if (Equals(_selectedEntry, value))
+                    return;
+                _selectedEntry = value;
+                RaisePropertyChanged(() => SelectedEntry);
+            }
         }
 
         public string SearchText
@@ -104,15 +134,24 @@ namespace ArceusCompanion.Core.ViewModels
             get => _searchText;
             set
             {
-                if (SetProperty(ref _searchText, value))
-                    SearchResults = string.IsNullOrEmpty(value) ? new MapEntry[0] : _allEntries.Where(e => e.DoesMatch(value)).ToArray();
+                if (_searchText == value)
+                    return;
+                _searchText = value;
+                RaisePropertyChanged(() => SearchText);
+                SearchResults = string.IsNullOrEmpty(value) ? new MapEntry[0] : _allEntries.Where(e => e.DoesMatch(value)).ToArray();
             }
         }
 
         public MapEntry[] SearchResults
         {
             get => _searchResults;
-            private set => SetProperty(ref _searchResults, value);
+            private set
+            {
+                if (Equals(_searchResults, value))
+                    return;
+                _searchResults = value;
+                RaisePropertyChanged(() => SearchResults);
+            }
         }
 
         public MvxCommand<MapLevel> SelectLevelCommand { get; }

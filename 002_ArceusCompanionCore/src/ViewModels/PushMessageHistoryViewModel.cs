@@ -49,7 +49,12 @@ namespace ArceusCompanion.Core.ViewModels
         public PushData[] Data
         {
             get => _data;
-            private set => SetProperty(ref _data, value);
+            private set
+            {
+                if (Equals(_data, value)) return;
+                _data = value;
+                RaisePropertyChanged(() => Data);
+            }
         }
 
         public MvxCommand SearchCommand { get; }

@@ -35,8 +35,11 @@ namespace ArceusCompanion.Core.ViewModels
             get => _isCurrent;
             set
             {
-                if (SetProperty(ref _isCurrent, value))
-                    RaisePropertyChanged(() => BackgroundColor);
+                if (_isCurrent == value)
+                    return;
+                _isCurrent = value;
+                RaisePropertyChanged(() => IsCurrent);
+                RaisePropertyChanged(() => BackgroundColor);
             }
         }
 

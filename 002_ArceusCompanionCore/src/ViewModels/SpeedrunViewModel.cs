@@ -50,19 +50,37 @@ namespace ArceusCompanion.Core.ViewModels
         public SpeedrunCategory SelectedCategory
         {
             get => _selectedCategory;
-            set => SetProperty(ref _selectedCategory, value);
+            set
+            {
+                if (Equals(_selectedCategory, value))
+                    return;
+                _selectedCategory = value;
+                RaisePropertyChanged(() => SelectedCategory);
+            }
         }
 
         public bool SpeedrunIsSelected
         {
             get => _speedrunIsSelected;
-            private set => SetProperty(ref _speedrunIsSelected, value);
+            private set
+            {
+                if (_speedrunIsSelected == value)
+                    return;
+                _speedrunIsSelected = value;
+                RaisePropertyChanged(() => SpeedrunIsSelected);
+            }
         }
 
         public SpeedrunStepWrapperViewModel[] Steps
         {
             get => _steps;
-            private set => SetProperty(ref _steps, value);
+            private set
+            {
+                if (Equals(_steps, value))
+                    return;
+                _steps = value;
+                RaisePropertyChanged(() => Steps);
+            }
         }
 
         public string NextStepText

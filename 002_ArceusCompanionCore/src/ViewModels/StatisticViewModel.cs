@@ -32,7 +32,13 @@ namespace ArceusCompanion.Core.ViewModels
         public IList<StatisticGroup> Statistics
         {
             get => _statistics;
-            private set => SetProperty(ref _statistics, value);
+            private set
+            {
+                if (Equals(_statistics, value))
+                    return;
+                _statistics = value;
+                RaisePropertyChanged(() => Statistics);
+            }
         }
 
         public override void ViewAppearing()

@@ -65,8 +65,11 @@ namespace ArceusCompanion.Core.ViewModels
             get => _firstSelectedTypeIndex;
             set
             {
-                if (SetProperty(ref _firstSelectedTypeIndex, value))
-                    UpdateWeaknesses();
+                if (_firstSelectedTypeIndex == value)
+                    return;
+                _firstSelectedTypeIndex = value;
+                RaisePropertyChanged(() => FirstSelectedTypeIndex);
+                UpdateWeaknesses();
             }
         }
 
@@ -78,8 +81,11 @@ namespace ArceusCompanion.Core.ViewModels
             get => _secondSelectedTypeIndex;
             set
             {
-                if (SetProperty(ref _secondSelectedTypeIndex, value))
-                    UpdateWeaknesses();
+                if (_secondSelectedTypeIndex == value)
+                    return;
+                _secondSelectedTypeIndex = value;
+                RaisePropertyChanged(() => SecondSelectedTypeIndex);
+                UpdateWeaknesses();
             }
         }
 

@@ -1,6 +1,5 @@
 // Stand-in for MvvmCross: property-change notification, raised on the device's main thread.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
@@ -32,15 +31,6 @@ namespace MvvmCross.ViewModels
                 return Device.InvokeOnMainThreadAsync(() => PropertyChanged?.Invoke(this, changedArgs));
             PropertyChanged?.Invoke(this, changedArgs);
             return Task.CompletedTask;
-        }
-
-        protected bool SetProperty<T>(ref T storage, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (EqualityComparer<T>.Default.Equals(storage, value))
-                return false;
-            storage = value;
-            RaisePropertyChanged(propertyName);
-            return true;
         }
     }
 }

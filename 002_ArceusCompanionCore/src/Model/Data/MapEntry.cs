@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using ArceusCompanion.Core.Extensions;
 using SQLite;
 
@@ -121,7 +120,13 @@ namespace ArceusCompanion.Core.Model.Data
         public bool IsDone
         {
             get => _isDone;
-            set => SetProperty(ref _isDone, value);
+            set
+            {
+                if (_isDone == value)
+                    return;
+                _isDone = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsDone)));
+            }
         }
 
         /// <summary>
@@ -131,21 +136,18 @@ namespace ArceusCompanion.Core.Model.Data
         public bool IsActive
         {
             get => _isActive;
-            set => SetProperty(ref _isActive, value);
+            set
+            {
+                if (_isActive == value)
+                    return;
+                _isActive = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsActive)));
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
         public bool DoesMatch(string filter) =>
             Name.MatchesFilter(filter) || Region.MatchesFilter(filter) || Description.MatchesFilter(filter);
-
-        private void SetProperty(ref bool field, bool value, [CallerMemberName] string propertyName = null)
-        {
-            if (field == value)
-                return;
-
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 }

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 
 namespace ArceusCompanion.Core.Model.Data
 {
@@ -45,24 +44,27 @@ namespace ArceusCompanion.Core.Model.Data
         public bool CurrentValue
         {
             get => _currentValue;
-            set => SetProperty(ref _currentValue, value);
+            set
+            {
+                if (_currentValue == value)
+                    return;
+                _currentValue = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CurrentValue)));
+            }
         }
 
         public int CurrentValueIndex
         {
             get => _currentValueIndex;
-            set => SetProperty(ref _currentValueIndex, value);
+            set
+            {
+                if (_currentValueIndex == value)
+                    return;
+                _currentValueIndex = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CurrentValueIndex)));
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
-
-        private void SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (Equals(field, value))
-                return;
-
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 }

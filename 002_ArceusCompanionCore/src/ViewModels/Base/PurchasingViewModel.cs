@@ -33,19 +33,37 @@ namespace ArceusCompanion.Core.ViewModels.Base
         public bool ListAsSponsor
         {
             get => _listAsSponsor;
-            set => SetProperty(ref _listAsSponsor, value);
+            set
+            {
+                if (_listAsSponsor == value)
+                    return;
+                _listAsSponsor = value;
+                RaisePropertyChanged(() => ListAsSponsor);
+            }
         }
 
         public string Name
         {
             get => _name;
-            set => SetProperty(ref _name, value);
+            set
+            {
+                if (_name == value)
+                    return;
+                _name = value;
+                RaisePropertyChanged(() => Name);
+            }
         }
 
         public string Mail
         {
             get => _mail;
-            set => SetProperty(ref _mail, value);
+            set
+            {
+                if (_mail == value)
+                    return;
+                _mail = value;
+                RaisePropertyChanged(() => Mail);
+            }
         }
 
         public MvxCommand<CheckBox> ToggleCheckboxCommand { get; }
