@@ -33,7 +33,6 @@ namespace ArceusCompanion.Core
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IEnemyDatabaseRepository, EnemyDatabaseRepository>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISpeedrunCategoryDatabaseRepository, SpeedrunCategoryDatabaseRepository>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISpeedrunStepDatabaseRepository, SpeedrunStepDatabaseRepository>();
-            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IUserMarkerDatabaseRepository, UserMarkerDatabaseRepository>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IPushDataFileRepository, PushDataFileRepository>();
 
             RegisterAppStart<RootViewModel>();

@@ -6,8 +6,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Threading.Tasks;
 
 namespace Billing
@@ -19,8 +17,8 @@ namespace Billing
     }
 
     /// <summary>
-    /// A purchase the store holds, with its receipt: the signed data, its signature, the product
-    /// and the transaction.
+    /// A purchase the store holds, with its receipt: the signed data, its signature (this store
+    /// signs nothing: empty), the product and the transaction.
     /// </summary>
     public class StorePurchase
     {
@@ -58,7 +56,6 @@ namespace Billing
         };
 
         private readonly List<StorePurchase> _purchases = new List<StorePurchase>();
-        private readonly byte[] _signingKey = Guid.NewGuid().ToByteArray();
         private bool _answersPaid;
 
         /// <summary>
@@ -94,21 +91,18 @@ namespace Billing
 
             var transactionId = Guid.NewGuid().ToString("N");
             var signedData = $"{{\"productId\":\"{productId}\",\"transactionId\":\"{transactionId}\",\"purchaseTime\":{DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()}}}";
-            using (var hmac = new HMACSHA256(_signingKey))
+            var purchase = new StorePurchase
             {
-                var purchase = new StorePurchase
-                {
-                    ProductId = productId,
-                    TransactionId = transactionId,
-                    SignedData = signedData,
-                    Signature = Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(signedData)))
-                };
-                lock (_purchases)
-                {
-                    _purchases.Add(purchase);
-                }
-                return Task.FromResult(purchase);
+                ProductId = productId,
+                TransactionId = transactionId,
+                SignedData = signedData,
+                Signature = string.Empty
+            };
+            lock (_purchases)
+            {
+                _purchases.Add(purchase);
             }
+            return Task.FromResult(purchase);
         }
 
         /// <summary>

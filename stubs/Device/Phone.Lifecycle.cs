@@ -231,14 +231,5 @@ namespace HeadlessDevice
 
         private void LayOut(Page page) =>
             page.Layout(new Rectangle(0, 0, Display.Width / Display.Density, Display.Height / Display.Density));
-
-        private void OnDisplayChanged(object sender, EventArgs e)
-        {
-            Device.Info.CurrentOrientation = Display.IsPortrait ? DeviceOrientation.Portrait : DeviceOrientation.Landscape;
-            foreach (var page in _shown)
-            {
-                LayOut(page);
-            }
-        }
     }
 }

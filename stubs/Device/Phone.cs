@@ -46,7 +46,6 @@ namespace HeadlessDevice
         private Phone()
         {
             Display = new PhoneDisplay();
-            Display.Changed += OnDisplayChanged;
         }
 
         /// <summary>The phone made by the last <see cref="Init"/>.</summary>

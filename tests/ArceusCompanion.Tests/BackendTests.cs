@@ -1,43 +1,29 @@
 using System;
 using System.IO;
-using System.Net.Http;
 using ArceusCompanion.Core;
-using ArceusCompanion.Core.DependencyServices;
-using ArceusCompanion.Resources;
 using Xunit;
 
 namespace ArceusCompanion.Tests
 {
     public class BackendTests
     {
-        private static readonly HttpClient Http = new HttpClient();
-
-        /// <summary>Visits the device's share link, with the backend stand-in as its host.</summary>
-        private static void Refer(string deviceId, int times)
-        {
-            var shareLink = new Uri(string.Format(Metadata.ShareAppUrlTemplate, deviceId));
-            for (var i = 0; i < times; i++)
-                Http.GetStringAsync(new Uri(TestApp.Backend, shareLink.PathAndQuery)).GetAwaiter().GetResult();
-        }
-
         [Fact]
         public void ReferralsUnlockMarksAndSearchAtTenAndRemoveAdsAtTwenty()
         {
             var app = TestApp.Start();
-            var deviceId = app.Resolve<ICoreService>().GetIdentifier();
 
-            Refer(deviceId, 9);
+            app.Refer(9);
             app.Restart();
             Assert.False(app.WaitFor(() => app.Settings.PurchasedUnlocks.Count > 0, 1));
 
-            Refer(deviceId, 1);
+            app.Refer(1);
             app.Restart();
             Assert.True(app.WaitFor(() => FormsApp.ShowExtendedFlagMarks));
             Assert.Equal(new[] { "special:ExtendedMarks", "special:MultilangSearch" }, app.Settings.PurchasedUnlocks);
             Assert.True(FormsApp.AllowMultilanguageSearch);
             Assert.False(app.Settings.RemoveAds);
 
-            Refer(deviceId, 10);
+            app.Refer(10);
             app.Restart();
             Assert.True(app.WaitFor(() => app.Settings.RemoveAds));
         }

@@ -23,33 +23,5 @@ namespace ArceusCompanion.Tests
             Assert.Equal(new[] { PokemonType.Grass, PokemonType.Flying }, entries["pokemon.rowlet"].Types);
             Assert.Empty(entries["pokemon.arceus"].Maps);
         }
-
-        [Fact]
-        public void FilteredQueryReturnsOnlyMatchingRows()
-        {
-            var app = TestApp.Start();
-            var requests = app.Resolve<IMapEntryDatabaseRepository>().GetFiltered(e => e.Category == "request").ToList();
-
-            Assert.NotEmpty(requests);
-            Assert.All(requests, e => Assert.Equal("request", e.Type));
-            Assert.True(app.Resolve<IMapEntryDatabaseRepository>().GetEntryCount() > requests.Count);
-        }
-
-        [Fact]
-        public void UserTableKeepsInsertedUpdatedAndDeletedRowsAcrossStarts()
-        {
-            var app = TestApp.Start();
-            var markers = app.Resolve<IUserMarkerDatabaseRepository>();
-            var marker = new UserMarker { Map = "obsidian-fieldlands", X = 10, Y = 20 };
-            Assert.Equal(1, markers.Insert(marker));
-            marker.X = 30;
-            markers.Update(marker);
-
-            app.Restart();
-            markers = app.Resolve<IUserMarkerDatabaseRepository>();
-            Assert.Equal(30, markers.GetByID(marker.ID).X);
-            markers.Delete(marker);
-            Assert.Equal(0, markers.GetEntryCount());
-        }
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using ArceusCompanion.Core;
@@ -64,8 +63,11 @@ namespace ArceusCompanion.Tests
             var app = Shown(TestApp.Start());
             Assert.DoesNotContain("Flag_Circle.png", Row(app, "Rowlet"));
 
-            app.Settings.PurchasedUnlocks = new HashSet<string> { "special:ExtendedMarks" };
-            Shown(app.Restart());
+            app.Refer(10);
+            app.Restart();
+            Assert.True(app.WaitFor(() => FormsApp.ShowExtendedFlagMarks));
+            app.Phone.Tap("Pokédex");
+            Shown(app);
             var marks = new[] { "Circle", "Triangle", "Square", "Heart", "Star", "Rhombus" };
             Assert.All(marks, m => Assert.Contains($"Flag_{m}.png", Row(app, "Rowlet")));
         }

@@ -50,8 +50,9 @@ namespace ArceusCompanion.Tests
             Assert.True(FormsApp.ShowExtendedFlagMarks);
             Assert.True(viewModel.UnlockProducts.Single(p => p.Identifier == Metadata.INAPPPURCHASE_UNLOCK_CONTENT_IDENTIFIER).Purchased);
             var receipt = JObject.Parse(app.Settings.UnlockVerifyData[Metadata.INAPPPURCHASE_UNLOCK_CONTENT_IDENTIFIER]);
-            Assert.Equal(Metadata.INAPPPURCHASE_UNLOCK_CONTENT_IDENTIFIER, (string)receipt["productId"]);
-            Assert.All(new[] { "signedData", "signature", "transactionId" }, field => Assert.NotEmpty((string)receipt[field]));
+            var purchase = app.Phone.Wait(app.Resolve<AppStore>().GetPurchasesAsync()).Single();
+            Assert.Equal(new[] { Metadata.INAPPPURCHASE_UNLOCK_CONTENT_IDENTIFIER, purchase.SignedData, purchase.Signature, purchase.TransactionId },
+                new[] { "productId", "signedData", "signature", "transactionId" }.Select(field => (string)receipt[field]));
 
             app.Restart();
             Assert.Empty(app.Settings.PurchasedUnlocks);

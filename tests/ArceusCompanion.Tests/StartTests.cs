@@ -33,16 +33,20 @@ namespace ArceusCompanion.Tests
         [Fact]
         public void ChosenThemeIsKeptWhileAnUnlockIsHeldAndResetWithout()
         {
+            // Referrals unlock for good; another device without them holds no unlock.
             var app = TestApp.Start();
+            app.Refer(10);
+            app.Restart();
+            Assert.True(app.WaitFor(() => app.Settings.PurchasedUnlocks.Count > 0));
             app.Settings.SelectedAppTheme = Theme.Dark;
-            app.Settings.PurchasedUnlocks = new HashSet<string> { Metadata.INAPPPURCHASE_UNLOCKCONTENT_TOKEN };
 
             app.Restart();
             Assert.Contains(Themes, d => d is DarkThemeResources);
 
-            app.Settings.PurchasedUnlocks = new HashSet<string>();
-            app.Restart();
-            Assert.Equal(Theme.Default, app.Settings.SelectedAppTheme);
+            var other = TestApp.Start();
+            other.Settings.SelectedAppTheme = Theme.Dark;
+            other.Restart();
+            Assert.Equal(Theme.Default, other.Settings.SelectedAppTheme);
             Assert.Contains(Themes, d => d is DefaultThemeResources);
             Assert.DoesNotContain(Themes, d => d is DarkThemeResources);
         }

@@ -1,9 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using ArceusCompanion.Core;
+using ArceusCompanion.Core.DependencyServices;
 using ArceusCompanion.Core.Model.Settings;
 using ArceusCompanion.Droid;
+using ArceusCompanion.Resources;
 using HeadlessDevice;
 using MvvmCross;
 using Newtonsoft.Json.Linq;
@@ -22,6 +25,8 @@ namespace ArceusCompanion.Tests
             backend.StartAsync().GetAwaiter().GetResult();
             return new Uri(backend.Urls.First() + "/");
         });
+
+        private static readonly HttpClient Http = new HttpClient();
 
         private TestApp(string dataDirectory)
         {
@@ -57,6 +62,15 @@ namespace ArceusCompanion.Tests
         }
 
         public T Resolve<T>() where T : class => Mvx.IoCProvider.Resolve<T>();
+
+        /// <summary>Visits this device's share link as others would, with the backend stand-in as its
+        /// host; the next start counts the referrals.</summary>
+        public void Refer(int times)
+        {
+            var shareLink = new Uri(string.Format(Metadata.ShareAppUrlTemplate, Resolve<ICoreService>().GetIdentifier()));
+            for (var i = 0; i < times; i++)
+                Http.GetStringAsync(new Uri(Backend, shareLink.PathAndQuery)).GetAwaiter().GetResult();
+        }
 
         /// <summary>Runs the phone until the condition holds; false when it does not within the time.</summary>
         public bool WaitFor(Func<bool> condition, double seconds = 5) => Phone.RunUntil(condition, TimeSpan.FromSeconds(seconds));

@@ -6,7 +6,7 @@ using Xamarin.Forms;
 namespace ArceusCompanion.Droid.Services
 {
     /// <summary>
-    /// The device margins from the phone's display: its safe area, changing as the display does.
+    /// The device margins from the phone's display: its safe area.
     /// </summary>
     public class DeviceInfoService : IDeviceInfoService
     {
@@ -15,10 +15,16 @@ namespace ArceusCompanion.Droid.Services
         public DeviceInfoService(PhoneDisplay display)
         {
             _display = display;
-            _display.Changed += (sender, e) => DeviceMarginsChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public event EventHandler DeviceMarginsChanged;
+        /// <summary>
+        /// The phone's display does not turn, so its margins never change.
+        /// </summary>
+        public event EventHandler DeviceMarginsChanged
+        {
+            add { }
+            remove { }
+        }
 
         public Thickness GetDeviceMargins() => _display.SafeArea;
     }

@@ -22,11 +22,6 @@ namespace MvvmCross.IoC
             where TInterface : class
             where TType : class, TInterface;
 
-        /// <summary>Every resolve constructs a new TType.</summary>
-        void RegisterType<TInterface, TType>()
-            where TInterface : class
-            where TType : class, TInterface;
-
         T IoCConstruct<T>() where T : class;
 
         object IoCConstruct(Type type);

@@ -55,11 +55,6 @@ namespace MvvmCross.IoC
             Register(typeof(TInterface), () => instance.Value);
         }
 
-        public void RegisterType<TInterface, TType>()
-            where TInterface : class
-            where TType : class, TInterface
-            => Register(typeof(TInterface), () => IoCConstruct(typeof(TType)));
-
         public T IoCConstruct<T>() where T : class => (T)IoCConstruct(typeof(T));
 
         /// <summary>

@@ -1,8 +1,0 @@
-using ArceusCompanion.Core.Model.Data;
-
-namespace ArceusCompanion.Core.Repositories
-{
-    public interface IUserMarkerDatabaseRepository : IDatabaseRepository<UserMarker>
-    {
-    }
-}
