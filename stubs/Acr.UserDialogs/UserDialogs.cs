@@ -25,7 +25,7 @@ namespace Acr.UserDialogs
         IProgressDialog Progress(ProgressDialogConfig config);
     }
 
-    public interface IProgressDialog
+    public interface IProgressDialog : IDisposable
     {
         string Title { get; set; }
 
@@ -133,6 +133,8 @@ namespace Acr.UserDialogs
                     Phone.Current.ShowProgress(Title, null);
                 IsShowing = false;
             }
+
+            public void Dispose() => Hide();
         }
     }
 }

@@ -44,6 +44,8 @@ namespace ArceusCompanion.Tests
         public void CatchFlagCyclesAndIsKeptAcrossStarts()
         {
             var app = Shown(TestApp.Start());
+            // An empty stored progress still takes the first flag.
+            app.Settings.PokemonProgress = "";
             app.Phone.Tap("Flag_None.png");
             Assert.Contains("Flag_Seen.png", Row(app, "Rowlet"));
             app.Phone.Tap("Flag_Seen.png");

@@ -202,7 +202,7 @@ namespace ArceusCompanion.Core.Pages
             entryGrid.SetDynamicResource(VisualElement.BackgroundColorProperty, "DarkBackgroundColor");
             // All rows size to their content. Children are placed by fixed row index (0 to 6), so
             // reordering rows means updating every Grid.SetRow below.
-            for (int row = 0; row < 8; row++)
+            for (int row = 0; row < 7; row++)
             {
                 entryGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             }

@@ -105,13 +105,17 @@ namespace ArceusCompanion.Core.ViewModels
             Connectivity.ConnectivityChanged += OnConnectivityChanged;
 
             // The dialog is created asynchronously on the main thread, so it may still be null for
-            // a moment after this method returns.
-            MainThread.BeginInvokeOnMainThread(() => _progressDialog = _userDialogs.Progress(new ProgressDialogConfig
+            // a moment after this method returns. The one of an earlier appearance is released.
+            MainThread.BeginInvokeOnMainThread(() =>
             {
-                Title = AppResources.ProgressDialog_Loading,
-                IsDeterministic = true,
-                AutoShow = false
-            }));
+                _progressDialog?.Dispose();
+                _progressDialog = _userDialogs.Progress(new ProgressDialogConfig
+                {
+                    Title = AppResources.ProgressDialog_Loading,
+                    IsDeterministic = true,
+                    AutoShow = false
+                });
+            });
 
             var availableMaps = _settings.MapSettings.AvailableMaps;
             var allMaps = _mapDatabaseRepository.GetAll().ToArray();
@@ -140,6 +144,7 @@ namespace ArceusCompanion.Core.ViewModels
                 Task.Run(async () =>
                 {
                     await Task.Delay(TimeSpan.FromSeconds(3));
+                    allMaps = _mapDatabaseRepository.GetAll().ToArray();
                     // Runs on a background thread, so the property change is raised off the main
                     // thread.
                     setOptions();
@@ -196,9 +201,10 @@ namespace ArceusCompanion.Core.ViewModels
                         _progressDialog.Hide();
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                /* ignored */
+                MainThread.BeginInvokeOnMainThread(() => _progressDialog.Hide());
+                _messenger.Publish(new ErrorMessage(this, e.Message));
             }
             finally
             {

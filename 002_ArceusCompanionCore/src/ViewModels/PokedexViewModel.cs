@@ -232,8 +232,7 @@ namespace ArceusCompanion.Core.ViewModels
                 _isProgressStoring = true;
 
                 var progress = JsonConvert.DeserializeObject<System.Collections.Generic.IDictionary<int, string>>(appSettings.PokemonProgress);
-                // When the setting is null or empty nothing is written, so a change is saved only
-                // once some progress already exists.
+                if (progress == null) progress = new System.Collections.Generic.Dictionary<int, string>();
                 if(progress != null)
                 {
                     if (progress.ContainsKey(number))
