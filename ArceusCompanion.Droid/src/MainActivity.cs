@@ -21,7 +21,7 @@ namespace ArceusCompanion.Droid
         public const string DefaultServer = "http://127.0.0.1:5080/";
 
         /// <summary>
-        /// dotnet run --project 001_ArceusCompanionDroid -- [--data DIR] [--server URL]
+        /// dotnet run --project ArceusCompanion.Droid -- [--data DIR] [--server URL]
         /// </summary>
         public static int Main(string[] args)
         {
