@@ -1,6 +1,6 @@
 // Stand-in for the phone the Android head runs on: Xamarin.Forms' platform services (what
-// Forms.Init sets up on Android) and the main thread's looper, played headless on this machine as
-// shared/gaps/HEADLESS.md measured it. One Phone is current at a time; Init() makes a new one.
+// Forms.Init sets up on Android) and the main thread's looper, played headless on this machine.
+// One Phone is current at a time; Init() makes a new one.
 // Timers run on a virtual clock: tests move it with AdvanceTime, the command loop lets it follow
 // the wall clock.
 using System;

@@ -1,6 +1,6 @@
 // Stand-in for the Android runtime (Mono.Android): only the two members the generated Resource
-// tables of 001 call. Android is not on these machines, so resource ids are the constants as
-// aapt generated them and there is nothing to update.
+// tables of ArceusCompanion.Droid call. Android is not on these machines, so resource ids are the
+// constants as aapt generated them and there is nothing to update.
 using System;
 
 namespace Android.Runtime

@@ -1,5 +1,5 @@
 // Stand-in for MvvmCross.Forms: the base of the attributes that tell the presenter where a page goes.
-// Split pages repeat the attribute on their pieces, so it may appear more than once; the presenter uses the first.
+// A page may carry more than one; the presenter uses the first.
 using System;
 
 namespace MvvmCross.Forms.Presenters.Attributes
