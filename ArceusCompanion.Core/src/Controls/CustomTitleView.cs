@@ -653,11 +653,11 @@ namespace ArceusCompanion.Core.Controls
 
         private static void OnImportantPropertyChanged(BindableObject bindable, object oldvalue, object newvalue)
         {
-            var obj = bindable as CustomTitleView;
+            var titleView = bindable as CustomTitleView;
             // Compares the old and new values as objects before triggering a rebuild.
-            if (obj != null && oldvalue != newvalue)
+            if (titleView != null && oldvalue != newvalue)
             {
-                obj.UpdateCurrentDisplay();
+                titleView.UpdateCurrentDisplay();
             }
         }
 

@@ -8,7 +8,7 @@ namespace ArceusCompanion.Core.Controls
     /// <summary>
     /// An image embedded in an assembly: EmbeddedResourcePath is the resource name, or with
     /// ResolveImageType the icon name ResourceAccess turns into one; the resource is read from the
-    /// assembly of DissolutionLibraryType (by default ResourceAccess's). A missing resource shows
+    /// assembly of ResourceLibraryType (by default ResourceAccess's). A missing resource shows
     /// nothing.
     /// </summary>
     public class EmbeddedResourceImage : Image
@@ -19,8 +19,8 @@ namespace ArceusCompanion.Core.Controls
         public static readonly BindableProperty ResolveImageTypeProperty = BindableProperty.Create(
             nameof(ResolveImageType), typeof(bool), typeof(EmbeddedResourceImage), false, propertyChanged: OnResourceChanged);
 
-        public static readonly BindableProperty DissolutionLibraryTypeProperty = BindableProperty.Create(
-            nameof(DissolutionLibraryType), typeof(Type), typeof(EmbeddedResourceImage), typeof(ResourceAccess), propertyChanged: OnResourceChanged);
+        public static readonly BindableProperty ResourceLibraryTypeProperty = BindableProperty.Create(
+            nameof(ResourceLibraryType), typeof(Type), typeof(EmbeddedResourceImage), typeof(ResourceAccess), propertyChanged: OnResourceChanged);
 
         public string EmbeddedResourcePath
         {
@@ -34,10 +34,10 @@ namespace ArceusCompanion.Core.Controls
             set => SetValue(ResolveImageTypeProperty, value);
         }
 
-        public Type DissolutionLibraryType
+        public Type ResourceLibraryType
         {
-            get => (Type)GetValue(DissolutionLibraryTypeProperty);
-            set => SetValue(DissolutionLibraryTypeProperty, value);
+            get => (Type)GetValue(ResourceLibraryTypeProperty);
+            set => SetValue(ResourceLibraryTypeProperty, value);
         }
 
         private static void OnResourceChanged(BindableObject bindable, object oldValue, object newValue)
@@ -45,7 +45,7 @@ namespace ArceusCompanion.Core.Controls
             var image = (EmbeddedResourceImage)bindable;
             var path = image.EmbeddedResourcePath;
             var name = image.ResolveImageType && path != null ? ResourceAccess.GetIconPathForType(path) : path;
-            image.Source = FromResource((image.DissolutionLibraryType ?? typeof(ResourceAccess)).GetTypeInfo().Assembly, name);
+            image.Source = FromResource((image.ResourceLibraryType ?? typeof(ResourceAccess)).GetTypeInfo().Assembly, name);
         }
 
         /// <summary>

@@ -300,7 +300,7 @@ namespace ArceusCompanion.Core.Pages
             // recognizer and labels.
             return new DataTemplate(() =>
             {
-                Grid SearchResultGrid = new Grid()
+                Grid searchResultGrid = new Grid()
                 {
                     Margin = new Thickness(8),
                     RowSpacing = 0,
@@ -324,7 +324,7 @@ namespace ArceusCompanion.Core.Pages
                 tapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("ViewModel.SelectSearchResultCommand", source: this));
                 // "." passes the whole result item bound to this row as the command parameter.
                 tapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
-                SearchResultGrid.GestureRecognizers.Add(tapGesture);
+                searchResultGrid.GestureRecognizers.Add(tapGesture);
 
                 EmbeddedResourceImage typeImage = new EmbeddedResourceImage()
                 {
@@ -340,7 +340,7 @@ namespace ArceusCompanion.Core.Pages
                 // The converter is looked up from application resources when the row is built; if
                 // the key is missing the cast yields null and the path is bound unconverted.
                 typeImage.SetBinding(EmbeddedResourceImage.EmbeddedResourcePathProperty, new Binding(".", converter: Application.Current.Resources["MapEntryToEmbeddedResourceTypePathConverter"] as IValueConverter));
-                SearchResultGrid.Children.Add(typeImage);
+                searchResultGrid.Children.Add(typeImage);
 
                 Label nameLabel = new Label()
                 {
@@ -352,7 +352,7 @@ namespace ArceusCompanion.Core.Pages
                 Grid.SetRow(nameLabel, 0);
                 Grid.SetColumn(nameLabel, 1);
                 nameLabel.SetBinding(Label.TextProperty, new Binding("DisplayName"));
-                SearchResultGrid.Children.Add(nameLabel);
+                searchResultGrid.Children.Add(nameLabel);
 
                 Label descriptionLabel = new Label()
                 {
@@ -364,9 +364,9 @@ namespace ArceusCompanion.Core.Pages
                 descriptionLabel.SetBinding(Label.TextProperty, new Binding("Description"));
                 // A dynamic resource lets the grey text colour follow later theme changes.
                 descriptionLabel.SetDynamicResource(Label.TextColorProperty, "LightTextColor");
-                SearchResultGrid.Children.Add(descriptionLabel);
+                searchResultGrid.Children.Add(descriptionLabel);
 
-                return SearchResultGrid;
+                return searchResultGrid;
             });
         }
 
@@ -409,7 +409,7 @@ namespace ArceusCompanion.Core.Pages
             };
             Grid.SetColumn(typeImage, 0);
             typeImage.SetBinding(EmbeddedResourceImage.EmbeddedResourcePathProperty, new Binding(nameof(MapEntry.Type)));
-            typeImage.SetValue(EmbeddedResourceImage.DissolutionLibraryTypeProperty, typeof(ResourceAccess));
+            typeImage.SetValue(EmbeddedResourceImage.ResourceLibraryTypeProperty, typeof(ResourceAccess));
             grid.Children.Add(typeImage);
 
             var textStack = new StackLayout

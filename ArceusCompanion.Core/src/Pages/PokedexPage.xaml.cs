@@ -181,7 +181,7 @@ namespace ArceusCompanion.Core.Pages
 
             var imageStyle = new Style(typeof(EmbeddedResourceImage)) {
                 Setters = {
-                    new Setter { Property = EmbeddedResourceImage.DissolutionLibraryTypeProperty, Value = typeof(ResourceAccess) },
+                    new Setter { Property = EmbeddedResourceImage.ResourceLibraryTypeProperty, Value = typeof(ResourceAccess) },
                     new Setter { Property = WidthRequestProperty, Value = 32d },
                     new Setter { Property = HeightRequestProperty, Value = 32d }
                 }
@@ -399,7 +399,7 @@ namespace ArceusCompanion.Core.Pages
                     new Binding("Maps", converter: (IValueConverter)FindResource("EmptyToVisibilityConverter")));
                 mapsStack.SetValue(StackLayout.SpacingProperty, 8d);
                 mapsStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Horizontal);
-                mapsStack.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(() => MapPointDataTemplate));
+                mapsStack.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(() => MapPointView));
                 grid.Children.Add(mapsStack);
 
                 frame.Content = grid;
@@ -420,9 +420,9 @@ namespace ArceusCompanion.Core.Pages
         }
 
         /// <summary>
-        /// MapPointDataTemplate
+        /// The card of one map an entry is found on, for the maps row's item template.
         /// </summary>
-        public object MapPointDataTemplate
+        public object MapPointView
         {
             // Builds a new card tree on every read, so each caller gets its own grid, gesture and
             // bindings.

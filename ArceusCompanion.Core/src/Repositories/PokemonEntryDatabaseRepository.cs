@@ -46,9 +46,9 @@ namespace ArceusCompanion.Core.Repositories {
                 // no Map has the group's key, Map stays null and the sort throws on m.Map.Key.
                 entry.Maps = mapEntries.Where(e => "pokemon." + e.Type == entry.Key)
                     .GroupBy(e => e.Map)
-                    .Select(e => new MapPoint {
-                        Map = maps.FirstOrDefault(m => m.Key == e.Key),
-                        Entries = e.ToArray(),
+                    .Select(group => new MapPoint {
+                        Map = maps.FirstOrDefault(m => m.Key == group.Key),
+                        Entries = group.ToArray(),
                     })
                     .ToList()
                     .OrderBy(m => m.Map.Key.GetOrderIDFromMapIdentifier())

@@ -19,10 +19,10 @@ namespace ArceusCompanion.Core.ViewModels
         protected override IEnumerable<ItemGroup> GroupData(IEnumerable<Item> data)
         {
             // Each distinct category becomes one group, filled in the order the items arrive.
-            foreach (var i in data.GroupBy(d => d.Category))
+            foreach (var categoryItems in data.GroupBy(d => d.Category))
             {
                 var group = new ItemGroup();
-                foreach (var item in i)
+                foreach (var item in categoryItems)
                     group.Add(item);
 
                 yield return group;
@@ -36,7 +36,7 @@ namespace ArceusCompanion.Core.ViewModels
         /// Groups are sorted by category, so their order follows category order rather than first
         /// appearance.
         /// </summary>
-        protected override IOrderedEnumerable<ItemGroup> OrderGroupData(IEnumerable<ItemGroup> group) =>
-            group.OrderBy(g => g.Category);
+        protected override IOrderedEnumerable<ItemGroup> OrderGroupData(IEnumerable<ItemGroup> groups) =>
+            groups.OrderBy(g => g.Category);
     }
 }

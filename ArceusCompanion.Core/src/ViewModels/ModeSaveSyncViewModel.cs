@@ -211,15 +211,15 @@ namespace ArceusCompanion.Core.ViewModels
 
                         // The target's old progress is saved before it is overwritten so it can be
                         // given to the source. A missing target hands the source an empty set.
-                        System.Collections.Generic.IDictionary<string, bool> oldSourceProgress = new System.Collections.Generic.Dictionary<string, bool>();
-                        if (progress.ContainsKey(target)) { oldSourceProgress = progress[target]; }
+                        System.Collections.Generic.IDictionary<string, bool> oldTargetProgress = new System.Collections.Generic.Dictionary<string, bool>();
+                        if (progress.ContainsKey(target)) { oldTargetProgress = progress[target]; }
 
                         if (progress.ContainsKey(source))
                         {
                             if (progress.ContainsKey(target))
                             {
                                 // Overwriting the target is safe here because its old value was
-                                // already taken into oldSourceProgress.
+                                // already taken into oldTargetProgress.
                                 progress[target] = progress[source];
                             }
                             else
@@ -229,7 +229,7 @@ namespace ArceusCompanion.Core.ViewModels
 
                             // When source and target are the same key, the data ends up unchanged,
                             // because the target's old value is the source itself.
-                            progress[source] = oldSourceProgress;
+                            progress[source] = oldTargetProgress;
                         }
                         else
                         {
@@ -243,7 +243,7 @@ namespace ArceusCompanion.Core.ViewModels
                             }
 
                             // The target may be the source itself, just added.
-                            progress[source] = oldSourceProgress;
+                            progress[source] = oldTargetProgress;
                         }
 
                         var newProgress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());

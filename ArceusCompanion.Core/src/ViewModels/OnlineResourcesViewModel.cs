@@ -47,11 +47,9 @@ namespace ArceusCompanion.Core.ViewModels
                 .ThenBy(d => d.Name);
         }
 
-        private void OnNavigateToResourceCommandExecute(OnlineResource res)
+        private void OnNavigateToResourceCommandExecute(OnlineResource resource)
         {
-            string url = res.Url;
-
-            _ = Browser.OpenAsync(url, new BrowserLaunchOptions
+            _ = Browser.OpenAsync(resource.Url, new BrowserLaunchOptions
             {
                 LaunchMode = BrowserLaunchMode.SystemPreferred,
                 TitleMode = BrowserTitleMode.Show,
@@ -70,14 +68,14 @@ namespace ArceusCompanion.Core.ViewModels
             var cultureCode = appSettings.SelectedLanguage;
             // An empty SelectedLanguage means following the device UI culture. A setting that is
             // not a valid culture name makes CultureInfo throw.
-            var prefered = String.IsNullOrEmpty(cultureCode)
+            var preferred = String.IsNullOrEmpty(cultureCode)
                                 ? System.Threading.Thread.CurrentThread.CurrentUICulture
                                 : new System.Globalization.CultureInfo(cultureCode);
 
 
             // The preferred language is checked before English, so an English user gets 0 and not
             // 1 for English guides.
-            if (String.Equals(prefered.TwoLetterISOLanguageName, lang, StringComparison.InvariantCultureIgnoreCase))
+            if (String.Equals(preferred.TwoLetterISOLanguageName, lang, StringComparison.InvariantCultureIgnoreCase))
             {
                 return 0;
             }

@@ -205,8 +205,8 @@ namespace ArceusCompanion.Core.ViewModels
                         // The first two bytes are read as Int16 in native byte order, matching the
                         // bytes GetBytes writes in StoreProgress. Entries with no stored value
                         // keep their current flag.
-                        byte[] b = Convert.FromBase64String(progress[id]);
-                        d.Flag = (Flag)BitConverter.ToInt16(b, 0);
+                        byte[] bytes = Convert.FromBase64String(progress[id]);
+                        d.Flag = (Flag)BitConverter.ToInt16(bytes, 0);
                     }
                 }
             }
