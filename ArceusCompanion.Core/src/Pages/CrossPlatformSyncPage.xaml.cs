@@ -72,9 +72,9 @@ namespace ArceusCompanion.Core.Pages
             double deviceTopMargin = margins.Top;
             // On iOS tablets the bottom, left and right device insets are dropped and only the top
             // inset is added; elsewhere all four apply.
-            double deviceBottomMargin = Device.RuntimePlatform == "iOS" && Device.Idiom == TargetIdiom.Tablet ? 0.0d : margins.Bottom;
-            double deviceLeftMargin = Device.RuntimePlatform == "iOS" && Device.Idiom == TargetIdiom.Tablet ? 0.0d : margins.Left;
-            double deviceRightMargin = Device.RuntimePlatform == "iOS" && Device.Idiom == TargetIdiom.Tablet ? 0.0d : margins.Right;
+            double deviceBottomMargin = Device.RuntimePlatform == Device.iOS && Device.Idiom == TargetIdiom.Tablet ? 0.0d : margins.Bottom;
+            double deviceLeftMargin = Device.RuntimePlatform == Device.iOS && Device.Idiom == TargetIdiom.Tablet ? 0.0d : margins.Left;
+            double deviceRightMargin = Device.RuntimePlatform == Device.iOS && Device.Idiom == TargetIdiom.Tablet ? 0.0d : margins.Right;
             // Base values repeat the XAML margins (10,20 vertical, 10 horizontal) and must stay in
             // step with them. For example, a left inset of 44 gives a left margin of 54.
             VerticalContentPanel.Margin = new Thickness(10 + deviceLeftMargin, 20 + deviceTopMargin, 10 + deviceRightMargin, 20 + deviceBottomMargin);

@@ -85,11 +85,11 @@ namespace ArceusCompanion.Core.Pages
             double top = margins.Top;
 
             // On iPad, don't add bottom margin at all.
-            double bottom = Device.RuntimePlatform == "iOS" && Device.Idiom == TargetIdiom.Tablet ? 0 : margins.Bottom;
+            double bottom = Device.RuntimePlatform == Device.iOS && Device.Idiom == TargetIdiom.Tablet ? 0 : margins.Bottom;
 
             // On iPad, don't add left and right margin at all.
-            double left = Device.RuntimePlatform == "iOS" && Device.Idiom == TargetIdiom.Tablet ? 0 : margins.Left;
-            double right = Device.RuntimePlatform == "iOS" && Device.Idiom == TargetIdiom.Tablet ? 0 : margins.Right;
+            double left = Device.RuntimePlatform == Device.iOS && Device.Idiom == TargetIdiom.Tablet ? 0 : margins.Left;
+            double right = Device.RuntimePlatform == Device.iOS && Device.Idiom == TargetIdiom.Tablet ? 0 : margins.Right;
 
             // Vertical Content
             this.VerticalContentPanel.Margin = new Thickness(10 + left, 20 + top, 10 + right, 20 + bottom);

@@ -75,9 +75,9 @@ namespace ArceusCompanion.Core.Pages
                 WidthRequest = 340,
                 ColumnDefinitions =
                 {
-                    new ColumnDefinition { Width = new GridLength(1, GridUnitType.Auto) },
-                    new ColumnDefinition { Width = new GridLength(1, GridUnitType.Auto) },
-                    new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) },
+                    new ColumnDefinition { Width = GridLength.Auto },
+                    new ColumnDefinition { Width = GridLength.Auto },
+                    new ColumnDefinition { Width = GridLength.Star },
                 },
                 Children =
                 {
@@ -307,13 +307,13 @@ namespace ArceusCompanion.Core.Pages
                     ColumnSpacing = 12,
                     RowDefinitions =
                     {
-                        new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) },
-                        new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }
+                        new RowDefinition { Height = GridLength.Auto },
+                        new RowDefinition { Height = GridLength.Auto }
                     },
                     ColumnDefinitions =
                     {
-                        new ColumnDefinition { Width = new GridLength(1, GridUnitType.Auto) },
-                        new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) }
+                        new ColumnDefinition { Width = GridLength.Auto },
+                        new ColumnDefinition { Width = GridLength.Star }
                     }
                 };
 
@@ -398,7 +398,7 @@ namespace ArceusCompanion.Core.Pages
             grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
             // The icon column sizes to the 24-unit image and the text column takes the remaining
             // width.
-            grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+            grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
 
             var typeImage = new EmbeddedResourceImage
             {

@@ -54,7 +54,7 @@ namespace ArceusCompanion.Core.Pages
                 // The command is bound on the view model, and each cell passes its own project URL
                 // as the parameter.
                 cell.SetBinding(TextCell.CommandProperty, new Binding("OpenUrlCommand"));
-                if (Device.RuntimePlatform == "iOS")
+                if (Device.RuntimePlatform == Device.iOS)
                     cell.On<iOS>().SetDefaultBackgroundColor((Color)Application.Current.Resources["DarkBackgroundColor"]);
                 this.LibrariesTable.Add(cell);
             }
