@@ -51,7 +51,7 @@ namespace ArceusCompanion.Core
             {
                 return navigationPage;
             }
-            return default;
+            return null;
         }
 
         public static TPage GetCurrentActivePage<TPage>() where TPage : Page
@@ -67,8 +67,7 @@ namespace ArceusCompanion.Core
         /// </summary>
         public static IMvxViewModel GetCurrentActiveViewModel()
         {
-            IMvxViewModel viewModel;
-            viewModel = GetCurrentActivePage<MvxContentPage>()?.ViewModel;
+            var viewModel = GetCurrentActivePage<MvxContentPage>()?.ViewModel;
             if (viewModel != null)
                 return viewModel;
             viewModel = GetCurrentActivePage<MvxTabbedPage>()?.ViewModel;
@@ -79,8 +78,7 @@ namespace ArceusCompanion.Core
 
         public static TViewModel GetCurrentActiveViewModel<TViewModel>() where TViewModel : IMvxViewModel
         {
-            IMvxViewModel viewModel;
-            viewModel = GetCurrentActivePage<MvxContentPage>()?.ViewModel;
+            var viewModel = GetCurrentActivePage<MvxContentPage>()?.ViewModel;
             if (viewModel is TViewModel vm)
                 return vm;
             viewModel = GetCurrentActivePage<MvxTabbedPage>()?.ViewModel;

@@ -1,4 +1,3 @@
-using ArceusCompanion.Resources;
 using System.IO;
 using System.Reflection;
 

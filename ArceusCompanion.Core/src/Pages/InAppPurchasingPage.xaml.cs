@@ -265,7 +265,7 @@ namespace ArceusCompanion.Core.Pages
         {
             // ProvideValue is given null, so the translation must not depend on a service
             // provider.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
 public Xamarin.Forms.Grid ContentGrid;
@@ -282,7 +282,7 @@ public Xamarin.Forms.CheckBox SponsorCheckbox;
             return new ProductTemplate(this).LoadDataTemplate();
         }
 
-        private sealed partial class ProductTemplate
+        private sealed class ProductTemplate
         {
             private readonly InAppPurchasingPage page;
 
@@ -352,7 +352,7 @@ public Xamarin.Forms.CheckBox SponsorCheckbox;
                 Grid.SetColumn(buyButton, 2);
                 // ProvideValue is called with no service provider, so TranslateExtension must
                 // resolve the text from Text alone.
-                buyButton.Text = (string)((IMarkupExtension)new TranslateExtension { Text = "InAppPurchasingPage_Button_Buy" }).ProvideValue(null);
+                buyButton.Text = new TranslateExtension { Text = "InAppPurchasingPage_Button_Buy" }.ProvideValue(null);
                 buyButton.VerticalOptions = LayoutOptions.Center;
                 buyButton.HorizontalOptions = LayoutOptions.FillAndExpand;
                 buyButton.Margin = new Thickness(5);
@@ -368,7 +368,7 @@ public Xamarin.Forms.CheckBox SponsorCheckbox;
                 buyButton.SetBinding(VisualElement.IsVisibleProperty, new Binding("NotPurchased"));
                 // The On values are strings converted to double; a platform with no entry gets the
                 // default of 0.
-                buyButton.WidthRequest = (double)new OnPlatform<double>
+                buyButton.WidthRequest = new OnPlatform<double>
                 {
                     Platforms =
                     {
@@ -381,7 +381,7 @@ public Xamarin.Forms.CheckBox SponsorCheckbox;
                 var purchasedLabel = new Label();
                 Grid.SetRow(purchasedLabel, 1);
                 Grid.SetColumn(purchasedLabel, 2);
-                purchasedLabel.Text = (string)((IMarkupExtension)new TranslateExtension { Text = "InAppPurchasingPage_Label_AlreadyPurchased" }).ProvideValue(null);
+                purchasedLabel.Text = new TranslateExtension { Text = "InAppPurchasingPage_Label_AlreadyPurchased" }.ProvideValue(null);
                 purchasedLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("Purchased"));
                 purchasedLabel.FontSize = 12;
                 purchasedLabel.HorizontalTextAlignment = TextAlignment.Center;
@@ -390,7 +390,7 @@ public Xamarin.Forms.CheckBox SponsorCheckbox;
                 purchasedLabel.SetDynamicResource(Label.TextColorProperty, "AlternativeDisabledColor");
                 // Matches the button width so the column keeps the same size whichever of the two
                 // is visible.
-                purchasedLabel.WidthRequest = (double)new OnPlatform<double>
+                purchasedLabel.WidthRequest = new OnPlatform<double>
                 {
                     Platforms =
                     {

@@ -31,7 +31,7 @@ namespace ArceusCompanion.Core.Pages
         {
             // Reuses the same lookup as the XAML markup extension, so keys resolve the same way in
             // code. No service provider is passed, only null.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace ArceusCompanion.Core.Pages
             nameScope.RegisterName("SubscriptionTermsPopup", SubscriptionTermsPopup);
             if (SubscriptionTermsPopup.StyleId == null) SubscriptionTermsPopup.StyleId = "SubscriptionTermsPopup";
 
-            Title = (string)((IMarkupExtension)new TranslateExtension { Text = "InAppPurchasingPage_Label_Subscriptions" }).ProvideValue(null);
+            Title = new TranslateExtension { Text = "InAppPurchasingPage_Label_Subscriptions" }.ProvideValue(null);
             SetDynamicResource(VisualElement.BackgroundColorProperty, "DarkBackgroundColor");
-            SetValue(Page.IconImageSourceProperty, new ImageSourceConverter().ConvertFromInvariantString("Tab_Subscription.png"));
+            IconImageSource = "Tab_Subscription.png";
 
             ContentGrid.Margin = new Thickness(10, 15);
             ContentGrid.RowSpacing = 0;
@@ -71,7 +71,7 @@ namespace ArceusCompanion.Core.Pages
 
             var restoreButton = new Button();
             Grid.SetRow(restoreButton, 0);
-            restoreButton.Text = (string)((IMarkupExtension)new TranslateExtension { Text = "InAppPurchasingPage_Button_Restore" }).ProvideValue(null);
+            restoreButton.Text = new TranslateExtension { Text = "InAppPurchasingPage_Button_Restore" }.ProvideValue(null);
             restoreButton.SetBinding(Button.CommandProperty, "RestoreCommand");
             restoreButton.HorizontalOptions = LayoutOptions.CenterAndExpand;
             restoreButton.Margin = new Thickness(20, 5);
@@ -97,7 +97,6 @@ namespace ArceusCompanion.Core.Pages
             subscriptionsStack.BackgroundColor = Color.Transparent;
             var subscriptionTemplate = new DataTemplate();
             var subscriptionTemplateLoader = new SubscriptionTemplateLoader();
-            subscriptionTemplateLoader.parentValues = new object[] { subscriptionTemplate, subscriptionsStack, ContentGrid, scrollView, rootGrid, this };
             subscriptionTemplateLoader.root = this;
             ((IDataTemplate)subscriptionTemplate).LoadTemplate = subscriptionTemplateLoader.LoadDataTemplate;
             subscriptionsStack.SetValue(ItemsStack.ItemTemplateProperty, subscriptionTemplate);
@@ -105,7 +104,7 @@ namespace ArceusCompanion.Core.Pages
 
             var manageButton = new Button();
             Grid.SetRow(manageButton, 2);
-            manageButton.Text = (string)((IMarkupExtension)new TranslateExtension { Text = "InAppPurchasingPage_Button_ManageSubs" }).ProvideValue(null);
+            manageButton.Text = new TranslateExtension { Text = "InAppPurchasingPage_Button_ManageSubs" }.ProvideValue(null);
             manageButton.SetBinding(Button.CommandProperty, "ManageSubscriptionsCommand");
             manageButton.HorizontalOptions = LayoutOptions.CenterAndExpand;
             manageButton.Margin = new Thickness(20, 0, 20, 20);
@@ -138,9 +137,9 @@ namespace ArceusCompanion.Core.Pages
             termsFrame.CornerRadius = 5f;
             termsFrame.SetDynamicResource(Frame.BorderColorProperty, "DefaultTextColor");
             var framePadding = new OnPlatform<Thickness>();
-            framePadding.Platforms.Add(new On { Platform = new List<string>(1) { "iOS" }, Value = new Thickness(16) });
-            framePadding.Platforms.Add(new On { Platform = new List<string>(1) { "Android" }, Value = new Thickness(16, 16, 16, 8) });
-            termsFrame.Padding = (Thickness)framePadding;
+            framePadding.Platforms.Add(new On { Platform = new List<string> { "iOS" }, Value = new Thickness(16) });
+            framePadding.Platforms.Add(new On { Platform = new List<string> { "Android" }, Value = new Thickness(16, 16, 16, 8) });
+            termsFrame.Padding = framePadding;
 
             var termsLabel = new Label();
             termsLabel.SetBinding(Label.TextProperty, "SubscriptionTerms");
@@ -150,7 +149,7 @@ namespace ArceusCompanion.Core.Pages
             SubscriptionTermsPopup.Children.Add(termsFrame);
 
             var termsOfServiceButton = new Button();
-            termsOfServiceButton.Text = (string)((IMarkupExtension)new TranslateExtension { Text = "ViewCell_TermsOfService" }).ProvideValue(null);
+            termsOfServiceButton.Text = new TranslateExtension { Text = "ViewCell_TermsOfService" }.ProvideValue(null);
             termsOfServiceButton.SetBinding(Button.CommandProperty, "ShowTermsOfServiceCommand");
             termsOfServiceButton.CornerRadius = 5;
             termsOfServiceButton.SetDynamicResource(Button.BorderColorProperty, "DefaultTextColor");
@@ -158,7 +157,7 @@ namespace ArceusCompanion.Core.Pages
             SubscriptionTermsPopup.Children.Add(termsOfServiceButton);
 
             var privacyPolicyButton = new Button();
-            privacyPolicyButton.Text = (string)((IMarkupExtension)new TranslateExtension { Text = "ViewCell_PrivacyPolicy" }).ProvideValue(null);
+            privacyPolicyButton.Text = new TranslateExtension { Text = "ViewCell_PrivacyPolicy" }.ProvideValue(null);
             privacyPolicyButton.SetBinding(Button.CommandProperty, "ShowPrivacyPolicyCommand");
             privacyPolicyButton.CornerRadius = 5;
             privacyPolicyButton.SetDynamicResource(Button.BorderColorProperty, "DefaultTextColor");
@@ -166,7 +165,7 @@ namespace ArceusCompanion.Core.Pages
             SubscriptionTermsPopup.Children.Add(privacyPolicyButton);
 
             var cancelButton = new Button();
-            cancelButton.Text = (string)((IMarkupExtension)new TranslateExtension { Text = "AlertDialog_Action_Cancel" }).ProvideValue(null);
+            cancelButton.Text = new TranslateExtension { Text = "AlertDialog_Action_Cancel" }.ProvideValue(null);
             cancelButton.SetBinding(Button.CommandProperty, "HideInfoCommand");
             cancelButton.Margin = new Thickness(0, 16, 0, 0);
             cancelButton.CornerRadius = 5;
@@ -362,7 +361,6 @@ namespace ArceusCompanion.Core.Pages
         /// </summary>
         private sealed class SubscriptionTemplateLoader
         {
-            internal object[] parentValues;
             internal InAppPurchasingSubscriptionPage root;
 
             internal object LoadDataTemplate()

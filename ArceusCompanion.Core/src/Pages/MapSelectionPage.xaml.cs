@@ -112,15 +112,10 @@ namespace ArceusCompanion.Core.Pages
                 // list scroll under the home indicator while the last row can still scroll clear
                 // of it; FlowListView shows FooterTemplate only when Footer is non-null.
                 DataListView.Footer = "Placeholder";
-                DataListView.FooterTemplate = new DataTemplate(() =>
+                DataListView.FooterTemplate = new DataTemplate(() => new Grid
                 {
-                    var grid = new Grid
-                    {
-                        HeightRequest = deviceMargins.Bottom,
-                        BackgroundColor = Color.Transparent
-                    };
-                    
-                    return grid;
+                    HeightRequest = deviceMargins.Bottom,
+                    BackgroundColor = Color.Transparent
                 });
             }
         }

@@ -88,7 +88,7 @@ namespace ArceusCompanion.Core.Pages
                     if (Mvx.IoCProvider.Resolve<IAppSettings>().RemoveAds)
                         UpdateSafeAreaMargins();
                 }
-            }, MvxReference.Strong, null);
+            }, MvxReference.Strong);
 
 
             _deviceInfo.DeviceMarginsChanged += OnDeviceMarginsChanged;
@@ -139,10 +139,7 @@ namespace ArceusCompanion.Core.Pages
                 DataListView.Footer = "Placeholder";
                 // The footer height is the bottom inset captured now, e.g. a 34-unit inset gives a
                 // 34-unit blank row, so the last item can scroll clear of the edge.
-                DataListView.FooterTemplate = new DataTemplate(() => { 
-                    Grid grid = new Grid { HeightRequest = margins.Bottom, BackgroundColor = Color.Transparent };
-                    return grid;
-                });
+                DataListView.FooterTemplate = new DataTemplate(() => new Grid { HeightRequest = margins.Bottom, BackgroundColor = Color.Transparent });
             }
         }
 
@@ -175,7 +172,7 @@ namespace ArceusCompanion.Core.Pages
                 AdMobView.StyleId = "AdMobView";
             }
 
-            Title = (string)((IMarkupExtension)new TranslateExtension { Text = "PokedexPage_Title" }).ProvideValue(null);
+            Title = new TranslateExtension { Text = "PokedexPage_Title" }.ProvideValue(null);
             SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");
             IconImageSource = ImageSource.FromFile("Pokedex.png");
 
@@ -189,7 +186,7 @@ namespace ArceusCompanion.Core.Pages
             Resources.Add(imageStyle);
 
             var titleView = new CustomTitleView();
-            titleView.Title = (string)((IMarkupExtension)new TranslateExtension { Text = "PokedexPage_Title" }).ProvideValue(null);
+            titleView.Title = new TranslateExtension { Text = "PokedexPage_Title" }.ProvideValue(null);
             titleView.SetValue(CustomTitleView.TypeProperty, CustomTitleView.SearchType.DoneSearch);
             titleView.SetBinding(CustomTitleView.SearchTextProperty, new Binding("Filter"));
             titleView.SetBinding(CustomTitleView.SearchCommandProperty, new Binding("SearchCommand"));

@@ -49,7 +49,7 @@ namespace ArceusCompanion.Core.Pages
             ScrollView.Margin = new Thickness(0, deviceMargins.Top, 0, 0);
             // Side insets add to the fixed 10-unit padding from the XAML; the bottom inset
             // replaces the XAML's zero. For example, a left inset of 44 gives a left margin of 54.
-            ContentStack.Margin = new Thickness(10 + (double)deviceMargins.Left, 5, 10 + (double)deviceMargins.Right, (double)deviceMargins.Bottom);
+            ContentStack.Margin = new Thickness(10 + deviceMargins.Left, 5, 10 + deviceMargins.Right, deviceMargins.Bottom);
             // Returns to the top after margins change.
             ScrollView.ScrollToAsync(0,0, false);
         }

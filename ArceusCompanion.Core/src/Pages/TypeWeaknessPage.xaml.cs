@@ -179,7 +179,6 @@ namespace ArceusCompanion.Core.Pages {
             typeGrid.Padding = new Thickness(1);
 
             var typeDataTemplateLoader = new TypeDataTemplateLoader();
-            typeDataTemplateLoader.parentValues = new object[] { typeDataTemplate, typeGrid, typeFrame, contentPanel, scrollView, rootGrid, this };
             typeDataTemplateLoader.root = this;
             ((IDataTemplate)typeDataTemplate).LoadTemplate = typeDataTemplateLoader.LoadDataTemplate;
             typeGrid.Resources.Add("TypeDataTemplate", typeDataTemplate);
@@ -261,7 +260,7 @@ namespace ArceusCompanion.Core.Pages {
 
         private static string Translate(string key)
         {
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
         /// <summary>
@@ -322,7 +321,6 @@ namespace ArceusCompanion.Core.Pages {
         /// </summary>
         private sealed class TypeDataTemplateLoader
         {
-            public object[] parentValues;
             public TypeWeaknessPage root;
 
             public object LoadDataTemplate() => root.TypeTemplate.CreateContent();

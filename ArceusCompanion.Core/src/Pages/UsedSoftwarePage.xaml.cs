@@ -108,7 +108,7 @@ namespace ArceusCompanion.Core.Pages
             resources.Add(textCellStyle);
             Resources = resources;
 
-            var pageTitle = (string)((IMarkupExtension)new TranslateExtension { Text = "UsedSoftwarePage_Title" }).ProvideValue(null);
+            var pageTitle = new TranslateExtension { Text = "UsedSoftwarePage_Title" }.ProvideValue(null);
 
             Title = pageTitle;
             SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");

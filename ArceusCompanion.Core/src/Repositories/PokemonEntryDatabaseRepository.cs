@@ -50,7 +50,6 @@ namespace ArceusCompanion.Core.Repositories {
                         Map = maps.FirstOrDefault(m => m.Key == group.Key),
                         Entries = group.ToArray(),
                     })
-                    .ToList()
                     .OrderBy(m => m.Map.Key.GetOrderIDFromMapIdentifier())
                     .Take(4)
                     .ToArray();

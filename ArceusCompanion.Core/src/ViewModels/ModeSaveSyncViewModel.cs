@@ -61,8 +61,7 @@ namespace ArceusCompanion.Core.ViewModels
         {
             await base.Initialize();
 
-            var allModes = await _databaseRepository.GetAllAsync().ConfigureAwait(false);
-            this.AllModes = allModes.ToArray();
+            this.AllModes = (await _databaseRepository.GetAllAsync().ConfigureAwait(false)).ToArray();
             // The source defaults to the active mode. The target defaults to the first other mode,
             // so with only one mode it stays null.
             this.SourceMode = AllModes.FirstOrDefault(m => m.Key == _settings.ActiveMode);
@@ -122,8 +121,7 @@ namespace ArceusCompanion.Core.ViewModels
 
                         // BooleanJsonConverter is passed so the inner bool values are written in
                         // the shape the rest of the app reads back.
-                        var newProgress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());
-                        _settings.Progress = newProgress;
+                        _settings.Progress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());
 
                         // The view closes only after a confirmed change. Cancelling leaves the
                         // dialog open.
@@ -182,8 +180,7 @@ namespace ArceusCompanion.Core.ViewModels
                             progress[source] = new System.Collections.Generic.Dictionary<string, bool>();
                         }
 
-                        var newProgress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());
-                        _settings.Progress = newProgress;
+                        _settings.Progress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());
 
                         _ = _navigationService.Close(this);
                     }
@@ -246,8 +243,7 @@ namespace ArceusCompanion.Core.ViewModels
                             progress[source] = oldTargetProgress;
                         }
 
-                        var newProgress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());
-                        _settings.Progress = newProgress;
+                        _settings.Progress = JsonConvert.SerializeObject(progress, new BooleanJsonConverter());
 
                         _ = _navigationService.Close(this);
                     }

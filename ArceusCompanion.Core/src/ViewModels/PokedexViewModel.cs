@@ -233,20 +233,16 @@ namespace ArceusCompanion.Core.ViewModels
 
                 var progress = JsonConvert.DeserializeObject<System.Collections.Generic.IDictionary<int, string>>(appSettings.PokemonProgress);
                 if (progress == null) progress = new System.Collections.Generic.Dictionary<int, string>();
-                if(progress != null)
+                if (progress.ContainsKey(number))
                 {
-                    if (progress.ContainsKey(number))
-                    {
-                        progress[number] = ConvertFlagToString(flag);
-                    }
-                    else
-                    {
-                        progress.Add(number, ConvertFlagToString(flag));
-                    }
-
-                    string newProgress = JsonConvert.SerializeObject(progress);
-                    appSettings.PokemonProgress = newProgress;
+                    progress[number] = ConvertFlagToString(flag);
                 }
+                else
+                {
+                    progress.Add(number, ConvertFlagToString(flag));
+                }
+
+                appSettings.PokemonProgress = JsonConvert.SerializeObject(progress);
             }
             finally
             {
